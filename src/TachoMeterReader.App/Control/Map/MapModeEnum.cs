@@ -1,0 +1,9 @@
+namespace TachoMeterReader.App.Control.Map
+{
+    public enum MapModeEnum
+    {
+        EditPoint,
+        EditArea,
+        ReadOnly
+    }
+}

@@ -1,0 +1,9 @@
+using TachoMeterReader.Entities;
+public class clsPoint
+{
+    public string Label { get; set; }
+
+    public double Longitude { get; set; }
+
+    public double Latitude { get; set; }
+}
