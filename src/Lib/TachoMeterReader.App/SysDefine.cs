@@ -10,5 +10,6 @@ namespace TachoMeterReader.App
         public const Int32 ENDUSERVERSION = 1;
         public const Int32 DISTRIBUTORVERSION = 2;
         public const Int32 VALNEFENVERSION = 3;
+        public const string DateTimeFormat = "dd/MM/yyyy HH:mm:ss";
     }
 }

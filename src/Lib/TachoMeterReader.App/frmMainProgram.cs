@@ -7,9 +7,7 @@ using DevExpress.XtraEditors;
 using TachoMeterReader.Entities;
 using GMap.NET;
 using GMap.NET.WindowsForms;
-using GMap.NET.MapProviders;
 using GMap.NET.WindowsForms.Markers;
-using DevExpress.XtraVerticalGrid.Rows;
 
 namespace TachoMeterReader.App {
     public partial class frmMainProgram : DevExpress.XtraEditors.XtraForm
@@ -76,6 +74,32 @@ namespace TachoMeterReader.App {
         /// </summary>
         private class DeviceInfo
         {
+            public DeviceInfo()
+            {
+            }
+
+            public DeviceInfo(BasicInfor info)
+            {
+                DonViCungCapThietBi = info.DonViCungCapThietBi;
+                KieuLoaiTBGSHT = info.KieuLoaiTBGSHT;
+                SoSeriTBGSHT = info.SoSeriTBGSHT;
+                BienSoXe = info.BienSoXe;
+                PPDoTocDo = info.PPDoTocDo;
+                CauHinhXungKM = info.CauHinhXungKM;
+                TocDoGioiHan = info.TocDoGioiHan;
+                NgayLapDat = info.NgayLapDat;
+                NgayCapNhatPhanMem = info.NgayCapNhatPhanMem;
+                TinhTrangGSM = info.TinhTrangGSM;
+                TinhTrangGPS = info.TinhTrangGPS;
+                TinhTrangBoNho = info.TinhTrangBoNho;
+                DungLuongBoNho = info.DungLuongBoNho;
+                LaiXeHienTai = info.LaiXeHienTai;
+                TGLaiXeLienTuc = info.TGLaiXeLienTuc;
+                ThongTinVeGPS = info.ThongTinVeGPS;
+                TocDo = info.TocDo;
+                ThoiGianThietBi = info.ThoiGianThietBi;
+            }
+
             [System.ComponentModel.DisplayName("01. Đơn vị cunng cấp thiết bị")]
             [System.ComponentModel.Category("Thông tin cố định")]
             public string DonViCungCapThietBi

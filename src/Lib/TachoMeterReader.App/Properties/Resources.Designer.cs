@@ -1,3 +1,5 @@
+using Lookups;
+
 namespace Geometry
 {
 	[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -181,6 +181,16 @@ namespace TachoMeterReader.App
             return g;
         }
 
+        private DriverInfo FindDriverAtTime(List<DriverByTime> lst, DateTime time)
+        {
+            foreach (DriverByTime item in lst)
+            {
+                if (item.TimeStart <= time && time < item.TimeEnd)
+                    return item.WorkingDriver;
+            }
+            return null;
+        }
+
         private void ClearSessionState()
         {
         }
