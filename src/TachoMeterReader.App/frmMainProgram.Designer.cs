@@ -125,6 +125,10 @@ namespace TachoMeterReader.App
             this.velocityGearColumn = new DevExpress.XtraGrid.Columns.GridColumn();
             this.velocityStateColumn = new DevExpress.XtraGrid.Columns.GridColumn();
             this.tabImport = new DevExpress.XtraTab.XtraTabPage();
+            this.mapControl = new TachoMeterReader.App.Control.Map.MapControl();
+            this.drawTrackButton = new DevExpress.XtraEditors.SimpleButton();
+            this.drawStopsButton = new DevExpress.XtraEditors.SimpleButton();
+            this.exportOverVelocityButton = new DevExpress.XtraEditors.SimpleButton();
             this.tabMemo = new DevExpress.XtraTab.XtraTabPage();
             this.logMemo = new DevExpress.XtraEditors.MemoEdit();
             this.barManager = new DevExpress.XtraBars.BarManager(this.components);
@@ -185,6 +189,7 @@ namespace TachoMeterReader.App
             ((System.ComponentModel.ISupportInitialize)(this.gpsGrid)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gpsGridView)).BeginInit();
             this.tabDrivers.SuspendLayout();
+            this.tabImport.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.gpsFilterCombo.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.velocityGrid)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.velocityGridView)).BeginInit();
@@ -543,6 +548,7 @@ namespace TachoMeterReader.App
             this.dateModeCombo.Size = new System.Drawing.Size(200, 24);
             this.dateModeCombo.TabIndex = 7;
             this.dateModeCombo.SelectedIndexChanged += new System.EventHandler(this.DateModeChanged);
+            this.dateModeCombo.BringToFront();
             // 
             // modeLabel
             // 
@@ -799,7 +805,7 @@ namespace TachoMeterReader.App
             this.basicIdColumn.AppearanceHeader.Options.UseTextOptions = true;
             this.basicIdColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.basicIdColumn.Caption = "No";
-            this.basicIdColumn.FieldName = "Index";
+            this.basicIdColumn.FieldName = "STT";
             this.basicIdColumn.MaxWidth = 30;
             this.basicIdColumn.MinWidth = 30;
             this.basicIdColumn.Name = "No";
@@ -813,7 +819,7 @@ namespace TachoMeterReader.App
             this.basicNameColumn.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
             this.basicNameColumn.AppearanceHeader.Options.UseFont = true;
             this.basicNameColumn.Caption = "Seri No";
-            this.basicNameColumn.FieldName = "DeviceSerial";
+            this.basicNameColumn.FieldName = "DriverName";
             this.basicNameColumn.Name = "DeviceSerial";
             this.basicNameColumn.Visible = true;
             this.basicNameColumn.VisibleIndex = 1;
@@ -824,7 +830,7 @@ namespace TachoMeterReader.App
             this.basicTypeColumn.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
             this.basicTypeColumn.AppearanceHeader.Options.UseFont = true;
             this.basicTypeColumn.Caption = "UretimYeri";
-            this.basicTypeColumn.FieldName = "URETIM_YERI";
+            this.basicTypeColumn.FieldName = "DriverLicense";
             this.basicTypeColumn.Name = "URETIM_YERI";
             this.basicTypeColumn.Visible = true;
             this.basicTypeColumn.VisibleIndex = 2;
@@ -835,7 +841,7 @@ namespace TachoMeterReader.App
             this.basicValueColumn.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
             this.basicValueColumn.AppearanceHeader.Options.UseFont = true;
             this.basicValueColumn.Caption = "Ünvaný";
-            this.basicValueColumn.FieldName = "UNVANI";
+            this.basicValueColumn.FieldName = "ngayBatDau";
             this.basicValueColumn.Name = "gridColumn4";
             this.basicValueColumn.UnboundType = DevExpress.Data.UnboundColumnType.String;
             this.basicValueColumn.Visible = true;
@@ -847,7 +853,7 @@ namespace TachoMeterReader.App
             this.basicUnitColumn.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
             this.basicUnitColumn.AppearanceHeader.Options.UseFont = true;
             this.basicUnitColumn.Caption = "Cihaz Versiyonu";
-            this.basicUnitColumn.FieldName = "CIHAZ_VERSIYONU";
+            this.basicUnitColumn.FieldName = "ngayKetThuc";
             this.basicUnitColumn.Name = "CIHAZ_VERSIYONU";
             this.basicUnitColumn.UnboundType = DevExpress.Data.UnboundColumnType.Integer;
             this.basicUnitColumn.Visible = true;
@@ -859,7 +865,7 @@ namespace TachoMeterReader.App
             this.basicNoteColumn.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
             this.basicNoteColumn.AppearanceHeader.Options.UseFont = true;
             this.basicNoteColumn.Caption = "SAM Versiyonu";
-            this.basicNoteColumn.FieldName = "SAM_VERSIYONU";
+            this.basicNoteColumn.FieldName = "start_point";
             this.basicNoteColumn.Name = "gridColumn7";
             this.basicNoteColumn.UnboundType = DevExpress.Data.UnboundColumnType.Integer;
             this.basicNoteColumn.Visible = true;
@@ -871,7 +877,7 @@ namespace TachoMeterReader.App
             this.basicDateColumn.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
             this.basicDateColumn.AppearanceHeader.Options.UseFont = true;
             this.basicDateColumn.Caption = "Tarih";
-            this.basicDateColumn.FieldName = "TARIH";
+            this.basicDateColumn.FieldName = "end_point";
             this.basicDateColumn.Name = "TARIH";
             this.basicDateColumn.UnboundType = DevExpress.Data.UnboundColumnType.DateTime;
             this.basicDateColumn.Visible = true;
@@ -954,7 +960,7 @@ namespace TachoMeterReader.App
             this.workStartColumn.AppearanceHeader.Options.UseTextOptions = true;
             this.workStartColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.workStartColumn.Caption = "No";
-            this.workStartColumn.FieldName = "Index";
+            this.workStartColumn.FieldName = "STT";
             this.workStartColumn.MaxWidth = 30;
             this.workStartColumn.MinWidth = 30;
             this.workStartColumn.Name = "gridColumn8";
@@ -986,7 +992,7 @@ namespace TachoMeterReader.App
             this.workStateColumn.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
             this.workStateColumn.AppearanceHeader.Options.UseFont = true;
             this.workStateColumn.Caption = "Üretici";
-            this.workStateColumn.FieldName = "ManufacturerName";
+            this.workStateColumn.FieldName = "ngayBatDau";
             this.workStateColumn.Name = "gridColumn11";
             this.workStateColumn.UnboundType = DevExpress.Data.UnboundColumnType.String;
             this.workStateColumn.Visible = true;
@@ -998,7 +1004,7 @@ namespace TachoMeterReader.App
             this.workDistanceColumn.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
             this.workDistanceColumn.AppearanceHeader.Options.UseFont = true;
             this.workDistanceColumn.Caption = "Cihaz Tipi";
-            this.workDistanceColumn.FieldName = "DeviceType";
+            this.workDistanceColumn.FieldName = "TotalTime";
             this.workDistanceColumn.Name = "gridColumn12";
             this.workDistanceColumn.Visible = true;
             this.workDistanceColumn.VisibleIndex = 2;
@@ -1009,7 +1015,7 @@ namespace TachoMeterReader.App
             this.workDriverColumn.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
             this.workDriverColumn.AppearanceHeader.Options.UseFont = true;
             this.workDriverColumn.Caption = "Onaýlama Ver";
-            this.workDriverColumn.FieldName = "TypeApprovalNo";
+            this.workDriverColumn.FieldName = "Lat";
             this.workDriverColumn.Name = "gridColumn14";
             this.workDriverColumn.Visible = true;
             this.workDriverColumn.VisibleIndex = 3;
@@ -1020,7 +1026,7 @@ namespace TachoMeterReader.App
             this.workNoteColumn.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
             this.workNoteColumn.AppearanceHeader.Options.UseFont = true;
             this.workNoteColumn.Caption = "Sensöre Veri Ýndir";
-            this.workNoteColumn.FieldName = "SensortenVeriNo";
+            this.workNoteColumn.FieldName = "Lng";
             this.workNoteColumn.Name = "gridColumn16";
             this.workNoteColumn.Visible = true;
             this.workNoteColumn.VisibleIndex = 4;
@@ -1103,7 +1109,7 @@ namespace TachoMeterReader.App
             this.stopStartColumn.AppearanceHeader.Options.UseTextOptions = true;
             this.stopStartColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.stopStartColumn.Caption = "No";
-            this.stopStartColumn.FieldName = "Index";
+            this.stopStartColumn.FieldName = "STT";
             this.stopStartColumn.MaxWidth = 30;
             this.stopStartColumn.MinWidth = 30;
             this.stopStartColumn.Name = "gridColumn17";
@@ -1135,7 +1141,7 @@ namespace TachoMeterReader.App
             this.stopLocationColumn.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
             this.stopLocationColumn.AppearanceHeader.Options.UseFont = true;
             this.stopLocationColumn.Caption = "SAM VRN";
-            this.stopLocationColumn.FieldName = "ManufacturerName";
+            this.stopLocationColumn.FieldName = "ngayBatDau";
             this.stopLocationColumn.Name = "gridColumn20";
             this.stopLocationColumn.UnboundType = DevExpress.Data.UnboundColumnType.String;
             this.stopLocationColumn.Visible = true;
@@ -1147,7 +1153,7 @@ namespace TachoMeterReader.App
             this.stopReasonColumn.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
             this.stopReasonColumn.AppearanceHeader.Options.UseFont = true;
             this.stopReasonColumn.Caption = "Cihaz Tipi";
-            this.stopReasonColumn.FieldName = "DeviceType";
+            this.stopReasonColumn.FieldName = "Lat";
             this.stopReasonColumn.Name = "gridColumn21";
             this.stopReasonColumn.Visible = true;
             this.stopReasonColumn.VisibleIndex = 2;
@@ -1158,7 +1164,7 @@ namespace TachoMeterReader.App
             this.stopSpeedColumn.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
             this.stopSpeedColumn.AppearanceHeader.Options.UseFont = true;
             this.stopSpeedColumn.Caption = "Onaýlama Ver";
-            this.stopSpeedColumn.FieldName = "TypeApprovalNo";
+            this.stopSpeedColumn.FieldName = "Lng";
             this.stopSpeedColumn.Name = "gridColumn22";
             this.stopSpeedColumn.Visible = true;
             this.stopSpeedColumn.VisibleIndex = 3;
@@ -1169,7 +1175,7 @@ namespace TachoMeterReader.App
             this.stopCountColumn.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
             this.stopCountColumn.AppearanceHeader.Options.UseFont = true;
             this.stopCountColumn.Caption = "Okunma Tarihi";
-            this.stopCountColumn.FieldName = "ReadDate";
+            this.stopCountColumn.FieldName = "GPSVelocity";
             this.stopCountColumn.Name = "stopCountColumn";
             this.stopCountColumn.Visible = true;
             this.stopCountColumn.VisibleIndex = 4;
@@ -1180,7 +1186,7 @@ namespace TachoMeterReader.App
             this.stopNoteColumn.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
             this.stopNoteColumn.AppearanceHeader.Options.UseFont = true;
             this.stopNoteColumn.Caption = "Açýklama";
-            this.stopNoteColumn.FieldName = "Description";
+            this.stopNoteColumn.FieldName = "PulseVelocity";
             this.stopNoteColumn.Name = "stopNoteColumn";
             this.stopNoteColumn.Visible = true;
             this.stopNoteColumn.VisibleIndex = 5;
@@ -1262,7 +1268,7 @@ namespace TachoMeterReader.App
             this.velocityFlagColumn.AppearanceHeader.Options.UseTextOptions = true;
             this.velocityFlagColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.velocityFlagColumn.Caption = "No";
-            this.velocityFlagColumn.FieldName = "Index";
+            this.velocityFlagColumn.FieldName = "STT";
             this.velocityFlagColumn.MaxWidth = 30;
             this.velocityFlagColumn.MinWidth = 30;
             this.velocityFlagColumn.Name = "gridColumn23";
@@ -1292,7 +1298,7 @@ namespace TachoMeterReader.App
             this.gpsTimeColumn.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
             this.gpsTimeColumn.AppearanceHeader.Options.UseFont = true;
             this.gpsTimeColumn.Caption = "SAM VRN";
-            this.gpsTimeColumn.FieldName = "ManufacturerName";
+            this.gpsTimeColumn.FieldName = "ngayBatDau";
             this.gpsTimeColumn.Name = "gridColumn26";
             this.gpsTimeColumn.UnboundType = DevExpress.Data.UnboundColumnType.String;
             this.gpsTimeColumn.Visible = true;
@@ -1304,7 +1310,7 @@ namespace TachoMeterReader.App
             this.gpsPositionColumn.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
             this.gpsPositionColumn.AppearanceHeader.Options.UseFont = true;
             this.gpsPositionColumn.Caption = "Bitiþ Günü";
-            this.gpsPositionColumn.FieldName = "DayOfNextActivity";
+            this.gpsPositionColumn.FieldName = "ListVelocity";
             this.gpsPositionColumn.Name = "gridColumn27";
             this.gpsPositionColumn.Visible = true;
             this.gpsPositionColumn.VisibleIndex = 2;
@@ -1323,6 +1329,7 @@ namespace TachoMeterReader.App
             // 
             this.tabDrivers.Controls.Add(this.voltageLabel);
             this.tabDrivers.Controls.Add(this.gpsExportButton);
+            this.tabDrivers.Controls.Add(this.exportOverVelocityButton);
             this.tabDrivers.Controls.Add(this.gpsStatusLabel);
             this.tabDrivers.Controls.Add(this.gpsFilterCombo);
             this.tabDrivers.Controls.Add(this.velocityExportButton);
@@ -1349,6 +1356,16 @@ namespace TachoMeterReader.App
             this.gpsExportButton.TabIndex = 61;
             this.gpsExportButton.Text = "Hesapla";
             this.gpsExportButton.Click += new System.EventHandler(this.OnCalculateOverVelocityClick);
+            // 
+            // exportOverVelocityButton
+            // 
+            this.exportOverVelocityButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.exportOverVelocityButton.Location = new System.Drawing.Point(769, 406);
+            this.exportOverVelocityButton.Name = "exportOverVelocityButton";
+            this.exportOverVelocityButton.Size = new System.Drawing.Size(107, 30);
+            this.exportOverVelocityButton.TabIndex = 62;
+            this.exportOverVelocityButton.Text = "Xuất KML";
+            this.exportOverVelocityButton.Click += new System.EventHandler(this.ExportOverVelocityToKml);
             // 
             // gpsStatusLabel
             // 
@@ -1425,7 +1442,7 @@ namespace TachoMeterReader.App
             this.velocityTimeColumn.AppearanceHeader.Options.UseTextOptions = true;
             this.velocityTimeColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.velocityTimeColumn.Caption = "No";
-            this.velocityTimeColumn.FieldName = "Index";
+            this.velocityTimeColumn.FieldName = "STT";
             this.velocityTimeColumn.MaxWidth = 30;
             this.velocityTimeColumn.MinWidth = 30;
             this.velocityTimeColumn.Name = "gridColumn31";
@@ -1439,7 +1456,7 @@ namespace TachoMeterReader.App
             this.velocitySpeedColumn.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
             this.velocitySpeedColumn.AppearanceHeader.Options.UseFont = true;
             this.velocitySpeedColumn.Caption = "Seri No";
-            this.velocitySpeedColumn.FieldName = "DeviceSerial";
+            this.velocitySpeedColumn.FieldName = "DriverName";
             this.velocitySpeedColumn.Name = "gridColumn32";
             this.velocitySpeedColumn.Width = 170;
             // 
@@ -1457,7 +1474,7 @@ namespace TachoMeterReader.App
             this.velocityDistanceColumn.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
             this.velocityDistanceColumn.AppearanceHeader.Options.UseFont = true;
             this.velocityDistanceColumn.Caption = "Ünvaný";
-            this.velocityDistanceColumn.FieldName = "UNVANI";
+            this.velocityDistanceColumn.FieldName = "ngayBatDau";
             this.velocityDistanceColumn.Name = "gridColumn34";
             this.velocityDistanceColumn.UnboundType = DevExpress.Data.UnboundColumnType.String;
             this.velocityDistanceColumn.Visible = true;
@@ -1469,7 +1486,7 @@ namespace TachoMeterReader.App
             this.velocityGearColumn.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
             this.velocityGearColumn.AppearanceHeader.Options.UseFont = true;
             this.velocityGearColumn.Caption = "SAM Versiyonu";
-            this.velocityGearColumn.FieldName = "SAM_VERSIYONU";
+            this.velocityGearColumn.FieldName = "ngayKetThuc";
             this.velocityGearColumn.Name = "gridColumn35";
             this.velocityGearColumn.UnboundType = DevExpress.Data.UnboundColumnType.Integer;
             this.velocityGearColumn.Visible = true;
@@ -1481,7 +1498,7 @@ namespace TachoMeterReader.App
             this.velocityStateColumn.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
             this.velocityStateColumn.AppearanceHeader.Options.UseFont = true;
             this.velocityStateColumn.Caption = "Bitiþ KM";
-            this.velocityStateColumn.FieldName = "OdometerEnd";
+            this.velocityStateColumn.FieldName = "MaxVelocity";
             this.velocityStateColumn.Name = "gridColumn36";
             this.velocityStateColumn.Visible = true;
             this.velocityStateColumn.VisibleIndex = 3;
@@ -1489,10 +1506,42 @@ namespace TachoMeterReader.App
             // 
             // tabImport
             // 
+            this.tabImport.Controls.Add(this.mapControl);
+            this.tabImport.Controls.Add(this.drawTrackButton);
+            this.tabImport.Controls.Add(this.drawStopsButton);
             this.tabImport.Name = "xtraTabTamamlayiciFaaliyet";
-            this.tabImport.PageVisible = false;
             this.tabImport.Size = new System.Drawing.Size(999, 445);
             this.tabImport.Text = "Tamamlayýcý Faaliyet Bilgileri";
+            // 
+            // mapControl
+            // 
+            this.mapControl.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.mapControl.Location = new System.Drawing.Point(10, 10);
+            this.mapControl.Name = "mapControl";
+            this.mapControl.Size = new System.Drawing.Size(979, 390);
+            this.mapControl.TabIndex = 0;
+            // 
+            // drawTrackButton
+            // 
+            this.drawTrackButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.drawTrackButton.Location = new System.Drawing.Point(769, 406);
+            this.drawTrackButton.Name = "drawTrackButton";
+            this.drawTrackButton.Size = new System.Drawing.Size(107, 30);
+            this.drawTrackButton.TabIndex = 1;
+            this.drawTrackButton.Text = "Vẽ hành trình";
+            this.drawTrackButton.Click += new System.EventHandler(this.OnDrawTrackClick);
+            // 
+            // drawStopsButton
+            // 
+            this.drawStopsButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.drawStopsButton.Location = new System.Drawing.Point(882, 406);
+            this.drawStopsButton.Name = "drawStopsButton";
+            this.drawStopsButton.Size = new System.Drawing.Size(107, 30);
+            this.drawStopsButton.TabIndex = 2;
+            this.drawStopsButton.Text = "Vẽ điểm dừng";
+            this.drawStopsButton.Click += new System.EventHandler(this.DrawStopRoute);
             // 
             // tabMemo
             // 
@@ -1863,6 +1912,7 @@ namespace TachoMeterReader.App
             ((System.ComponentModel.ISupportInitialize)(this.gpsGridView)).EndInit();
             this.tabDrivers.ResumeLayout(false);
             this.tabDrivers.PerformLayout();
+            this.tabImport.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.gpsFilterCombo.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.velocityGrid)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.velocityGridView)).EndInit();

@@ -183,6 +183,9 @@ namespace TachoMeterReader.App
         private LabelControl pressureLabel;
         private LabelControl voltageLabel;
         private MapControl mapControl;
+        private SimpleButton drawTrackButton;
+        private SimpleButton drawStopsButton;
+        private SimpleButton exportOverVelocityButton;
         private LabelControl mapStatusLabel;
         private ComboBoxEdit mapFilterCombo;
         private System.Windows.Forms.Timer mapRefreshTimer;
@@ -531,8 +534,12 @@ namespace TachoMeterReader.App
                             }
                         }
 
-                        if (bSpecialExportClctionData) this.MergeShortDriverGaps();
-                        if (bSpeedReport) this.FindOverVelocityIntervals(this.velocityPerSeconds, this.referenceValue);
+                        if (bSpecialExportClctionData)
+                        {
+                            this.MergeShortDriverGaps();
+                            this.driverTimes = this.BuildDriverTimeline();
+                        }
+                        if (bSpeedReport) this.overVelocities = this.FindOverVelocityIntervals(this.velocityPerSeconds, this.referenceValue);
 
                         if (iCountList > 0)
                         {
@@ -573,7 +580,7 @@ namespace TachoMeterReader.App
                     idxEndWith = this.pendingBuffer.IndexOf("*", idxBeginWith);
                     if (idxEndWith == -1) break;
 
-                    string txtReceived = this.pendingBuffer.Substring(idxBeginWith, idxEndWith - idxBeginWith + 9);
+                    string txtReceived = this.pendingBuffer.Substring(idxBeginWith, idxEndWith - idxBeginWith + 8);
                     this.pendingBuffer = this.pendingBuffer.Remove(0, idxEndWith + 8);
                     receivedFrames.Add(txtReceived);
                 }
