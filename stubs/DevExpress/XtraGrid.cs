@@ -5,7 +5,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
-using System.Drawing.Printing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -70,39 +69,47 @@ namespace DevExpress.XtraGrid
                 table.Rows.Add(columns.Select(c => view.GetCellText(rows[i], i, c)).ToArray());
         }
 
-        /// <summary>Opens a print preview of the visible columns and rows.</summary>
+        /// <summary>Opens a print preview (A4 pages) of the visible columns and rows.</summary>
         public void ShowPrintPreview()
         {
             string[] captions = table.Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText).ToArray();
             float[] widths = table.Columns.Cast<DataGridViewColumn>().Select(c => (float)c.Width).ToArray();
             List<string[]> rows = table.Rows.Cast<DataGridViewRow>()
                 .Select(r => r.Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.Value)).ToArray()).ToList();
-            int next = 0;
-            PrintDocument document = new PrintDocument();
-            document.BeginPrint += (s, e) => next = 0;
-            document.PrintPage += (s, e) =>
+            using (Form preview = new Form())
+            using (Font font = new Font(Font.FontFamily, 8f))
+            using (Font bold = new Font(font, FontStyle.Bold))
             {
-                Rectangle area = e.MarginBounds;
+                preview.Text = "Print preview";
+                preview.Size = new Size(900, 700);
+                FlowLayoutPanel pages = new FlowLayoutPanel();
+                pages.Dock = DockStyle.Fill;
+                pages.AutoScroll = true;
+                pages.BackColor = Color.Gray;
+                Rectangle area = new Rectangle(50, 50, 727, 1069);
                 float scale = Math.Min(1f, area.Width / Math.Max(1f, widths.Sum()));
-                using (Font font = new Font(Font.FontFamily, 8f))
-                using (Font bold = new Font(font, FontStyle.Bold))
+                int next = 0;
+                do
                 {
-                    float lineHeight = bold.GetHeight(e.Graphics) + 4;
-                    float y = area.Top;
-                    DrawLine(e.Graphics, bold, captions, widths, scale, area.Left, y);
-                    y += lineHeight;
-                    while (next < rows.Count && y + lineHeight <= area.Bottom)
+                    Bitmap page = new Bitmap(827, 1169);
+                    using (Graphics g = Graphics.FromImage(page))
                     {
-                        DrawLine(e.Graphics, font, rows[next++], widths, scale, area.Left, y);
-                        y += lineHeight;
+                        g.Clear(Color.White);
+                        float lineHeight = bold.GetHeight(g) + 4;
+                        float y = area.Top;
+                        DrawLine(g, bold, captions, widths, scale, area.Left, y);
+                        for (y += lineHeight; next < rows.Count && y + lineHeight <= area.Bottom; y += lineHeight)
+                            DrawLine(g, font, rows[next++], widths, scale, area.Left, y);
                     }
+                    PictureBox shown = new PictureBox();
+                    shown.Image = page;
+                    shown.SizeMode = PictureBoxSizeMode.AutoSize;
+                    shown.Margin = new Padding(10);
+                    pages.Controls.Add(shown);
                 }
-                e.HasMorePages = next < rows.Count;
-            };
-            using (PrintPreviewDialog dialog = new PrintPreviewDialog())
-            {
-                dialog.Document = document;
-                dialog.ShowDialog(FindForm());
+                while (next < rows.Count);
+                preview.Controls.Add(pages);
+                preview.ShowDialog(FindForm());
             }
         }
 

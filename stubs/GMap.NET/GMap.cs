@@ -77,7 +77,7 @@ namespace GMap.NET.WindowsForms
 
     public class GMapControl : UserControl
     {
-        private const int Zoom = 13;
+        private const int Zoom = 11;
         private const double WorldSize = 256 << Zoom;
         private PointLatLng position;
 
