@@ -4,6 +4,7 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using DevExpress.XtraTab;
 using TachoMeterReader.App;
 using Xunit;
 
@@ -48,7 +49,13 @@ namespace TachoMeterReader.Tests
         /// <summary>Calls a member of the form on the UI thread.</summary>
         public object Call(string method, params object[] args)
         {
-            return Ui(() => typeof(frmMainProgram).GetMethod(method, Members).Invoke(Form, args));
+            return Ui(() => CallHere(method, args));
+        }
+
+        /// <summary>Calls a member of the form on this thread, as the form's background loops do.</summary>
+        public object CallHere(string method, params object[] args)
+        {
+            return typeof(frmMainProgram).GetMethod(method, Members).Invoke(Form, args);
         }
 
         public T Get<T>(string field)
@@ -59,6 +66,19 @@ namespace TachoMeterReader.Tests
         public void Set(string field, object value)
         {
             typeof(frmMainProgram).GetField(field, Members).SetValue(Form, value);
+        }
+
+        /// <summary>Opens the button's tab page, as a user does, and clicks the button.</summary>
+        public void Click(string button)
+        {
+            Ui(() =>
+            {
+                Button clicked = Get<Button>(button);
+                XtraTabPage page = (XtraTabPage)clicked.Parent;
+                page.PageEnabled = true;
+                ((XtraTabControl)page.Parent).SelectedTabPage = page;
+                clicked.PerformClick();
+            });
         }
 
         /// <summary>Runs the action on the UI thread, closing each message box it opens; returns their texts.</summary>
@@ -73,7 +93,10 @@ namespace TachoMeterReader.Tests
                 {
                     foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f != Form).ToList())
                     {
-                        texts.Add(string.Join(" ", Texts(box)));
+                        // Mono's message box paints its text itself: it is in a field of the box, not a control
+                        IEnumerable<object> fields = box.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
+                            .Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(box));
+                        texts.Add(string.Join(" ", Texts(box).Concat(fields)));
                         box.Close();
                     }
                 };

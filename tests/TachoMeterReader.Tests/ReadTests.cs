@@ -77,8 +77,8 @@ namespace TachoMeterReader.Tests
                     {
                         app.Get<ComboBoxEdit>("dateModeCombo").SelectedIndex = 0;
                         app.Get<DateEdit>("dateEdit").DateTime = Day;
-                        app.Get<SimpleButton>("applyButton").PerformClick();
                     });
+                    app.Click("applyButton");
 
                     string command = string.Empty;
                     FormFixture.WaitUntil(() => (command += device.ReadExisting()).EndsWith("\r\n"));
@@ -103,8 +103,8 @@ namespace TachoMeterReader.Tests
                     Assert.Equal(2, app.Get<List<StopInfor>>("stopInfos").Count);
                     Assert.Equal(10, app.Get<List<GPSTracking>>("gpsTrackings").Count);
                     Assert.Equal("SN26", app.Get<BasicInfor>("basicInfo").SoSeriTBGSHT);
+                    FormFixture.WaitUntil(() => app.Get<List<OverVelocity>>("overVelocities").Count == 2);
                     Assert.Equal(2, app.Get<System.Collections.IList>("driverTimes").Count);
-                    Assert.Equal(2, app.Get<List<OverVelocity>>("overVelocities").Count);
 
                     // the counts on the first tab, the device info, the grids (every few seconds)
                     FormFixture.WaitUntil(() => app.Ui(() => app.Get<LabelControl>("basicDateLabel").Text) == "1 bản ghi");
@@ -141,7 +141,7 @@ namespace TachoMeterReader.Tests
         public void ReadingWithoutADeviceShowsAnErrorInTheStatusBar()
         {
             UsePort("/dev/ttyUSB-none");
-            app.Ui(() => app.Get<SimpleButton>("applyButton").PerformClick());
+            app.Click("applyButton");
             Assert.EndsWith("[ Lỗi ]", app.Ui(() => app.Get<BarStaticItem>("toolInfoItem").Caption));
         }
     }

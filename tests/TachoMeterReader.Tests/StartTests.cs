@@ -19,7 +19,7 @@ namespace TachoMeterReader.Tests
         public void MainWindowOpensWithItsTabsPortsAndClock()
         {
             Assert.Equal(10, app.Get<XtraTabControl>("mainTabs").TabPages.Count);
-            app.Ui(() => app.Get<SimpleButton>("startButton").PerformClick());
+            app.Click("startButton");
             Assert.Equal(SerialPort.GetPortNames(), app.Ui(() => app.Get<ComboBoxEdit>("portCombo").Items.Cast<string>().ToArray()));
             BarStaticItem clock = app.Get<BarStaticItem>("timeItem");
             FormFixture.WaitUntil(() => app.Ui(() => clock.Caption) != null && DateTime.TryParse(app.Ui(() => clock.Caption), out DateTime _));
