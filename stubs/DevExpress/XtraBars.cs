@@ -1,6 +1,5 @@
 // Stand-in for DevExpress.XtraBars (bar manager with a status bar of static items along the bottom of its form),
 // built on System.Windows.Forms from the project's calls; DevExpress itself is not served by any registry here.
-using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
@@ -9,11 +8,11 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraBars
 {
-    public enum BarCanDockStyle { Left, Top, Right, Bottom, Floating }
+    public enum BarCanDockStyle { Bottom }
 
-    public enum BarDockStyle { None, Left, Top, Right, Bottom }
+    public enum BarDockStyle { None, Bottom }
 
-    public enum BarItemLinkAlignment { Default, Left, Right }
+    public enum BarItemLinkAlignment { Default, Right }
 
     public class BarManager : Component, ISupportInitialize
     {
@@ -36,7 +35,6 @@ namespace DevExpress.XtraBars
         {
             BarDockControl bottom = DockControls.FirstOrDefault(d => d.Dock == DockStyle.Bottom);
             if (StatusBar == null || bottom == null) return;
-            bottom.Height = Math.Max(bottom.Height, 23);
             List<BarItem> items = StatusBar.LinksPersistInfo.Select(l => l.Item).ToList();
             foreach (BarItem item in items.Where(i => i.Alignment == BarItemLinkAlignment.Right)
                                           .Concat(items.Where(i => i.Alignment != BarItemLinkAlignment.Right).Reverse()))

@@ -29,7 +29,7 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
+    public enum LabelAutoSizeMode { Default, None }
 
     public class LabelControl : Label
     {
@@ -175,7 +175,7 @@ namespace DevExpress.XtraEditors.Repository
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public enum ButtonPredefines { Combo, Ellipsis, Glyph }
+    public enum ButtonPredefines { Combo }
 
     public class EditorButton
     {

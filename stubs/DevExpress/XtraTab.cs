@@ -92,7 +92,6 @@ namespace DevExpress.XtraTab
             {
                 pageEnabled = value;
                 Enabled = value;
-                if (Owner != null) Owner.Invalidate();
             }
         }
     }
