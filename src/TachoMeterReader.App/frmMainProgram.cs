@@ -103,6 +103,11 @@ namespace TachoMeterReader.App
                         DevExpress.XtraEditors.XtraMessageBox.Show(Constants._MESS_CREARTE_FILE_SUCCESS, Constants._MESS_CAP
                                     , MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
+                    else
+                    {
+                        DevExpress.XtraEditors.XtraMessageBox.Show(Constants._MESS_CREARTE_FILE_FAIL, Constants._MESS_CAP
+                                    , MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    }
                 }
             }
         }

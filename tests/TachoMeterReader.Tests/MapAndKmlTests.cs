@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Xml.Linq;
 using GMap.NET;
 using GMap.NET.WindowsForms;
@@ -52,6 +54,8 @@ namespace TachoMeterReader.Tests
         {
             string folder = Path.Combine(Path.GetTempPath(), "kml-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("vi-VN"); // a decimal comma, as on a Vietnamese desktop
             try
             {
                 List<GPSTracking> track = new List<GPSTracking>
@@ -85,6 +89,7 @@ namespace TachoMeterReader.Tests
             }
             finally
             {
+                Thread.CurrentThread.CurrentCulture = culture;
                 Directory.Delete(folder, true);
             }
         }

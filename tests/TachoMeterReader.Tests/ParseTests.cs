@@ -32,6 +32,9 @@ namespace TachoMeterReader.Tests
             Assert.Equal(Day.AddHours(8.5), work.TimeEnd);
             Assert.Equal(150, work.TotalTime);
             Assert.Equal(105.801, work.LngEnd);
+            Assert.True(work.Parse(" 0 1,Nguyen Van An,B2-01,230000,013000,21.0285,105.8542,21.062,105.801", Day));
+            Assert.Equal(Day.AddDays(1).AddHours(1.5), work.TimeEnd);
+            Assert.Equal(150, work.TotalTime);
             Assert.False(new WorkingTime().Parse(" 0 1,Nguyen Van An,B2-01,060000,836000,21.0285,105.8542,21.062,105.801", Day));
             Assert.False(new WorkingTime().Parse(" 0 1,Nguyen Van An,B2-01,060000", Day));
         }

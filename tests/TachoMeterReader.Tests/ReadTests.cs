@@ -26,7 +26,7 @@ namespace TachoMeterReader.Tests
 
         public ReadTests(FormFixture app) { this.app = app; }
 
-        private static string Frame(string body)
+        internal static string Frame(string body)
         {
             string frame = "6103 " + body + "*";
             return string.Format("{0}({1:000})\r\n", frame, frame.Sum(c => (int)c) & 0xFF);
@@ -99,7 +99,7 @@ namespace TachoMeterReader.Tests
                     device.Write(answer.ToString());
 
                     FormFixture.WaitUntil(() => app.Get<List<VelocityPerSeconds>>("velocityPerSeconds").Count == 2);
-                    Assert.Equal(3, app.Get<List<WorkingTime>>("workingTimes").Count);
+                    Assert.Equal(2, app.Get<List<WorkingTime>>("workingTimes").Count);
                     Assert.Equal(2, app.Get<List<StopInfor>>("stopInfos").Count);
                     Assert.Equal(10, app.Get<List<GPSTracking>>("gpsTrackings").Count);
                     Assert.Equal("SN26", app.Get<BasicInfor>("basicInfo").SoSeriTBGSHT);
@@ -113,7 +113,7 @@ namespace TachoMeterReader.Tests
                     FormFixture.WaitUntil(() => app.Ui(() => Rows(app.Get<GridControl>("gpsGrid"))) == 2);
                     app.Ui(() =>
                     {
-                        Assert.Equal(new[] { "1", "Nguyen Van An", "B2-01", "06:00:00", "08:30:00", " 21.02 , 105.85", " 21.06 , 105.8" }, Cells(app.Get<GridControl>("basicGrid"), 0));
+                        Assert.Equal(new[] { "1", "Nguyen Van An", "B2-01", "06:00:00", "10:00:00", " 21.02 , 105.85", " 21.09 , 105.74" }, Cells(app.Get<GridControl>("basicGrid"), 0));
                         Assert.Equal(new[] { "2", "10:00:00", "3600", "21.09", "105.74" }, Cells(app.Get<GridControl>("workGrid"), 1));
                         Assert.Equal(new[] { "10", "14:00:00", "21.14", "105.74", "54", "54" }, Cells(app.Get<GridControl>("stopGrid"), 9));
                         Assert.Equal(new[] { "1", "06:00:00", "0, 3, 8, 12, 6, 2, 0" }, Cells(app.Get<GridControl>("gpsGrid"), 0));
@@ -128,6 +128,13 @@ namespace TachoMeterReader.Tests
                     string logFile = app.Get<string>("logFilePath");
                     Assert.StartsWith(Application.StartupPath, logFile);
                     FormFixture.WaitUntil(() => File.Exists(logFile) && File.ReadAllText(logFile).Contains(answer.ToString()));
+
+                    // starting to wait for the device again stops the timer of the wait before
+                    app.Call("OnStartReadingClick", null, EventArgs.Empty);
+                    Timer first = app.Get<Timer>("refreshTimer");
+                    app.Call("OnStartReadingClick", null, EventArgs.Empty);
+                    Assert.False(app.Ui(() => first.Enabled));
+                    app.Ui(() => app.Get<Timer>("refreshTimer").Stop());
                 }
             }
             finally

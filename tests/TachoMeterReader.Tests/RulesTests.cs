@@ -1,11 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using TachoMeterReader.App;
 using TachoMeterReader.Entities;
+using TachoMeterReader.Utils;
 using Xunit;
 
 namespace TachoMeterReader.Tests
@@ -52,15 +54,45 @@ namespace TachoMeterReader.Tests
         }
 
         [Fact]
+        public void AFrameThatThrowsIsDroppedOnceAndTheFramesAroundItAreKept()
+        {
+            app.Set("stopInfos", new List<StopInfor>());
+            List<string> frames = app.Get<List<string>>("receivedFrames");
+            lock (app.Get<object>("bufferLock"))
+            {
+                // a driver name with Vietnamese letters, as an imported file can hold
+                frames.AddRange(new[] { ReadTests.Frame("3 0 083000,21.06,105.80,600"),
+                    ReadTests.Frame("2 0 1,Nguyễn Văn An,B2-01,060000,083000,21.02,105.85,21.06,105.80"), ReadTests.Frame("3 0 100000,21.09,105.74,3600") });
+            }
+            FormFixture.WaitUntil(() => frames.Count == 0, 5);
+            Assert.Equal(new[] { 600, 3600 }, app.Get<List<StopInfor>>("stopInfos").Select(s => s.TotalTime));
+        }
+
+        [Fact]
+        public void ParsingAReceivedTextSkipsItsFirstLine()
+        {
+            string text = "Bien ban doc du lieu\r\n" + GlobalFunction.GetBufferSendToDevice(Day, 1);
+            foreach (object received in new object[] { new StringBuilder(text), text })
+            {
+                app.Set("parseCounters", new frmMainProgram.CommonPara());
+                Assert.True((bool)app.Call(received is string ? "ProcessReceivedText" : "ProcessReceivedBuffer", received, false));
+                frmMainProgram.CommonPara counters = app.Get<frmMainProgram.CommonPara>("parseCounters");
+                Assert.Equal(new[] { 1, 1, 0 }, new[] { counters.CountBasicInfo, counters.SuccessInfo, counters.ErrorInfo });
+            }
+        }
+
+        [Fact]
         public void MergeShortDriverGapsJoinsAShortBreakOfTheSameDriverOnly()
         {
-            List<WorkingTime> works = new List<WorkingTime> { Work("A", 6, 7), Work("A", 7.05, 7.1), Work("B", 7.2, 9), Work("C", 9.1, 10) };
+            List<WorkingTime> works = new List<WorkingTime> { Work("A", 6, 7), Work("A", 7.05, 7.1), Work("B", 7.2, 9), Work("C", 9.1, 10), Work("C", 10.1, 11) };
             app.Set("workingTimes", works);
             app.Call("MergeShortDriverGaps");
             Assert.Equal(new[] { "A", "B", "C" }, works.Select(w => w.DriverLicense));
             Assert.Equal(Day.AddHours(6), works[0].TimeStart);
             Assert.Equal(Day.AddHours(7.1), works[0].TimeEnd);
             Assert.Equal(66, works[0].TotalTime);
+            Assert.Equal(Day.AddHours(9.1), works[2].TimeStart);
+            Assert.Equal(114, works[2].TotalTime);
         }
 
         [Fact]

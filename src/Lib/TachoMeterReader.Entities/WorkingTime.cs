@@ -37,6 +37,8 @@ namespace TachoMeterReader.Entities
                 || !FrameContent.TryNumber(f[5], out latStart) || !FrameContent.TryNumber(f[6], out lngStart)
                 || !FrameContent.TryNumber(f[7], out latEnd) || !FrameContent.TryNumber(f[8], out lngEnd))
                 return false;
+            // Ca lam viec qua nua dem: gio ket thuc thuoc ngay hom sau
+            if (end < start) end = end.AddDays(1);
             ID = id;
             DriverName = f[1].Trim();
             DriverLicense = f[2].Trim();

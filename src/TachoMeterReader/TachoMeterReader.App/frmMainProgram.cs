@@ -357,15 +357,17 @@ namespace TachoMeterReader.App
         {
             while (true)
             {
+                int iCountList = 0;
+                int index = 0;
                 try
                 {
-                    int iCountList = this.receivedFrames.Count;
+                    iCountList = this.receivedFrames.Count;
                     bool bSpecialExportClctionData = false;
                     bool bSpeedReport = false;
 
                     if (iCountList > 0)
                     {
-                        for (int index = 0; index < iCountList; index++)
+                        for (index = 0; index < iCountList; index++)
                         {
                             string currentData = this.receivedFrames[index];
                             if (string.IsNullOrEmpty(currentData)) continue;
@@ -540,17 +542,21 @@ namespace TachoMeterReader.App
                             this.driverTimes = this.BuildDriverTimeline();
                         }
                         if (bSpeedReport) this.overVelocities = this.FindOverVelocityIntervals(this.velocityPerSeconds, this.referenceValue);
-
-                        if (iCountList > 0)
-                        {
-                            lock (this.bufferLock)
-                            {
-                                this.receivedFrames.RemoveRange(0, iCountList);
-                            }
-                        }
                     }
                 }
                 catch (Exception) { }
+                finally
+                {
+                    // Bo cac khung da xu ly, ca khung gay loi, de khong them lai ban ghi
+                    int iHandled = Math.Min(index + 1, iCountList);
+                    if (iHandled > 0)
+                    {
+                        lock (this.bufferLock)
+                        {
+                            this.receivedFrames.RemoveRange(0, iHandled);
+                        }
+                    }
+                }
 
                 System.Threading.Thread.Sleep(500);
             }

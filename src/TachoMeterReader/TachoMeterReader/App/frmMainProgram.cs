@@ -34,7 +34,7 @@ namespace TachoMeterReader.App
             int indexChar = strData.IndexOf("\r\n");
             if (indexChar >= 0)
             {
-                string data = strData.Remove(9, indexChar);
+                string data = strData.Remove(0, indexChar + 2);
                 string[] arrCommonInfo = data.Split(new char[] { '\n' });
                 if (arrCommonInfo.Length > 0)
                 {
@@ -89,7 +89,7 @@ namespace TachoMeterReader.App
             int indexChar = strData.IndexOf("\r\n");
             if (indexChar >= 0)
             {
-                string data = strData.Remove(9, indexChar);
+                string data = strData.Remove(0, indexChar + 2);
                 string[] arrCommonInfo = data.Split(new char[] { '\n' });
                 if (arrCommonInfo.Length > 0)
                 {
@@ -132,9 +132,9 @@ namespace TachoMeterReader.App
 
             List<int> lstIndexToDelete = new List<int>();
 
-            for (int i = 0; i < workingTimes.Count - 2; i++)
+            for (int i = 0; i < workingTimes.Count - 1; i++)
             {
-                if (workingTimes[i].DriverLicense == workingTimes[i + 1].DriverLicense && (workingTimes[i + 2].TimeStart - workingTimes[i].TimeEnd).TotalMinutes < 15.0)
+                if (workingTimes[i].DriverLicense == workingTimes[i + 1].DriverLicense && (workingTimes[i + 1].TimeStart - workingTimes[i].TimeEnd).TotalMinutes < 15.0)
                 {
                     int j = i + 1;
                     //Thoi gian nghi giai lao
@@ -232,6 +232,9 @@ namespace TachoMeterReader.App
                 }
             }
 
+            if (pre_overvel)
+                lst.Add(new OverVelocity(timePre, data[data.Count - 1].Time.AddSeconds((double)data[data.Count - 1].ListVelocity.Count), MaxVel));
+
             return lst;
         }
 
@@ -309,15 +312,18 @@ namespace TachoMeterReader.App
         {
             try
             {
-                StreamWriter sw = new StreamWriter(logFilePath, false);
-                string sb = logText.ToString();
-                sb = sb.Replace("\r\n", "");
-                sw.Write(sb);
-                sw.Flush();
-                sw.Close();
+                using (StreamWriter sw = new StreamWriter(logFilePath, false))
+                {
+                    string sb = logText.ToString();
+                    sb = sb.Replace("\r\n", "");
+                    sw.Write(sb);
+                    sw.Flush();
+                    sw.Close();
+                }
             }
             catch
             {
+                XtraMessageBox.Show(Constants._MESS_CREARTE_FILE_FAIL, Constants._MESS_CAP, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -326,7 +332,7 @@ namespace TachoMeterReader.App
             bool haveError = false;
             basicNoteLabel.Text = DateTime.Now.ToString("HH:mm:ss");
             AppendLogToFile();
-            ProcessReceivedBuffer(logText, ref haveError);
+            bool parsed = ProcessReceivedBuffer(logText, ref haveError);
             statusItem2.Caption = "_C. Phân tích báo bản";
             UpdateStatusLabels();
             BindGpsTrackingGrid();
@@ -337,7 +343,10 @@ namespace TachoMeterReader.App
             ShowParserSettings();
             ApplyTabAvailability();
             mapRefreshTimer.Start();
-            XtraMessageBox.Show("Phân tích thành công! Vào thẻ \"Báo Bản\" để xem.");
+            if (parsed)
+                XtraMessageBox.Show("Phân tích thành công! Vào thẻ \"Báo Bản\" để xem.");
+            else
+                XtraMessageBox.Show("Không đọc được dữ liệu! Mời bạn kiểm tra lại", "Thông báo!", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
         //----------------Map--------------------------
@@ -453,6 +462,8 @@ namespace TachoMeterReader.App
             }
 
             sessionCounter = 0;
+            if (refreshTimer != null)
+                refreshTimer.Dispose();
             refreshTimer = new Timer();
             refreshTimer.Interval = 1000;
             refreshTimer.Enabled = true;
@@ -619,8 +630,9 @@ namespace TachoMeterReader.App
             {
                 basicGrid.ShowPrintPreview();
             }
-            catch
+            catch (Exception ex)
             {
+                XtraMessageBox.Show(ex.Message, "Thông báo!", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -630,8 +642,9 @@ namespace TachoMeterReader.App
             {
                 workGrid.ShowPrintPreview();
             }
-            catch
+            catch (Exception ex)
             {
+                XtraMessageBox.Show(ex.Message, "Thông báo!", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -641,8 +654,9 @@ namespace TachoMeterReader.App
             {
                 stopGrid.ShowPrintPreview();
             }
-            catch
+            catch (Exception ex)
             {
+                XtraMessageBox.Show(ex.Message, "Thông báo!", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -652,8 +666,9 @@ namespace TachoMeterReader.App
             {
                 gpsGrid.ShowPrintPreview();
             }
-            catch
+            catch (Exception ex)
             {
+                XtraMessageBox.Show(ex.Message, "Thông báo!", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
