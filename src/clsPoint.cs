@@ -1,4 +1,3 @@
-using TachoMeterReader.Entities;
 public class clsPoint
 {
     public string Label { get; set; }
