@@ -1808,7 +1808,7 @@ namespace TachoMeterReader.App
             // 
             // logoPicture
             // 
-            this.logoPicture.Image = Geometry.LocalizedResources.Banner;
+            this.logoPicture.Image = global::TachoMeterReader.App.Properties.LocalizedResources.Banner;
             this.logoPicture.Location = new System.Drawing.Point(41, 12);
             this.logoPicture.Name = "picDalsaTro5";
             this.logoPicture.Size = new System.Drawing.Size(316, 64);

@@ -1,6 +1,6 @@
 using Lookups;
 
-namespace Geometry
+namespace TachoMeterReader.App.Properties
 {
 	[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
