@@ -269,12 +269,12 @@ namespace TachoMeterReader.App
         {
             timeItem.Caption = DateTime.Now.ToString();
             statusItem2.Caption = currentRecordType;
-            if ((System.DateTime.Now - lastFlushTime).TotalSeconds > (double)Constants._TIME_8F1H_READ_TIME_PLACE)
+            if ((System.DateTime.Now - lastFlushTime).TotalSeconds > Constants._TIME_REFRESH_DATA)
             {
                 lastFlushTime = System.DateTime.Now;
                 InitializeAllData();
             }
-            if ((System.DateTime.Now - lastReceiveTime).TotalSeconds > Constants._TIME_8F1H_WATHCING_GPRS)
+            if ((System.DateTime.Now - lastReceiveTime).TotalSeconds > Constants._TIME_WAITING_DATA)
             {
                 statusItem2.Caption = Constants._PLEASE_CONNECT_COM;
             }
@@ -286,7 +286,7 @@ namespace TachoMeterReader.App
             try 
             {
                 int count = errorLog.Count;
-                if (count > Constants._VALUE_17)
+                if (count > Constants._MIN_LOG_LINES)
                 {
                     System.Text.StringBuilder sb = new System.Text.StringBuilder();
                     for (int i = 0 ; i < count ; i ++ )
@@ -327,7 +327,7 @@ namespace TachoMeterReader.App
         {
             if (fileConsumed) return;
             int nLen = pendingText.Length;
-            if (nLen > Constants._DATA_SIZE_3D60H) nLen = Constants._DATA_SIZE_3D60H;
+            if (nLen > Constants._FILE_READ_BLOCK_SIZE) nLen = Constants._FILE_READ_BLOCK_SIZE;
             consumedText += pendingText.Substring(0, nLen);
             pendingText = pendingText.Remove(0, nLen);
         }

@@ -23,21 +23,21 @@ namespace TachoMeterReader.Utils
         /// <summary>
         /// Chu ky nap lai du lieu len man hinh (giay)
         /// </summary>
-        public const int _TIME_8F1H_READ_TIME_PLACE = 3;
+        public const int _TIME_REFRESH_DATA = 3;
 
         /// <summary>
         /// Qua thoi gian nay (giay) khong nhan duoc du lieu thi bao ket noi cong COM
         /// </summary>
-        public const int _TIME_8F1H_WATHCING_GPRS = 60;
+        public const int _TIME_WAITING_DATA = 60;
 
         /// <summary>
         /// So dong log toi thieu truoc khi dua len man hinh
         /// </summary>
-        public const int _VALUE_17 = 17;
+        public const int _MIN_LOG_LINES = 17;
 
         /// <summary>
         /// Kich thuoc moi lan doc du lieu tu file
         /// </summary>
-        public const int _DATA_SIZE_3D60H = 0x3D60;
+        public const int _FILE_READ_BLOCK_SIZE = 0x3D60;
     }
 }
