@@ -244,25 +244,25 @@ namespace TachoMeterReader.App
             stopGrid.RefreshDataSource();
         }
 
-        private void BindDriverTimeGrid()
+        private void BindStopGrid()
         {
             workGrid.DataSource = stopInfos;
             workGrid.RefreshDataSource();
         }
 
-        private void BindOverVelocityGrid()
+        private void BindVelocityGrid()
         {
             gpsGrid.DataSource = velocityPerSeconds;
             gpsGrid.RefreshDataSource();
         }
 
-        private void BindDriverInfoGrid()
+        private void BindWorkingTimeGrid()
         {
             basicGrid.DataSource = workingTimes;
             basicGrid.RefreshDataSource();
         }
 
-        private void BindMergedDriverGrid()
+        private void BindOverVelocityGrid()
         {
             velocityGrid.DataSource = overVelocities;
             velocityGrid.RefreshDataSource();
@@ -336,10 +336,10 @@ namespace TachoMeterReader.App
             statusItem2.Caption = "_C. Phân tích báo bản";
             UpdateStatusLabels();
             BindGpsTrackingGrid();
-            BindDriverTimeGrid();
+            BindStopGrid();
+            BindVelocityGrid();
+            BindWorkingTimeGrid();
             BindOverVelocityGrid();
-            BindDriverInfoGrid();
-            BindMergedDriverGrid();
             ShowParserSettings();
             ApplyTabAvailability();
             mapRefreshTimer.Start();
@@ -408,7 +408,7 @@ namespace TachoMeterReader.App
         }
 
         //-------------------------------------------------------------------------------------------------------
-        private void OnRefreshClicked(object sender, EventArgs e)
+        private void OnDateChanged(object sender, EventArgs e)
         {
             ClearLabelTexts();
             DisableTabPages();
@@ -550,12 +550,12 @@ namespace TachoMeterReader.App
             }
         }
 
-        private void OnRefreshStatusClick(object sender, EventArgs e)
+        private void OnStatusTimerTick(object sender, EventArgs e)
         {
             UpdateStatusLabels();
         }
 
-        private void OnSendTimerTick(object sender, EventArgs e)
+        private void OnPollTimerTick(object sender, EventArgs e)
         {
             mapRefreshTimer.Stop();
 
@@ -578,7 +578,7 @@ namespace TachoMeterReader.App
             mapRefreshTimer.Start();
         }
 
-        private void OnPollRequestTick(object sender, EventArgs e)
+        private void OnStartPollingClick(object sender, EventArgs e)
         {
             try
             {
@@ -618,13 +618,13 @@ namespace TachoMeterReader.App
                     overVelocities[i].Parse(driver);
                 }
 
-                BindMergedDriverGrid();
+                BindOverVelocityGrid();
                 basicNameLabel.Text = overVelocities.Count.ToString() + " bản ghi -> V > " + gpsFilterCombo.Text + " km/h";
                 XtraMessageBox.Show("Áp dụng cấu hình mới thành công!", "Thông báo!", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }
 
-        private void OnPreviewDriverInfoClick(object sender, EventArgs e)
+        private void OnPreviewWorkingTimeClick(object sender, EventArgs e)
         {
             try
             {
@@ -636,7 +636,7 @@ namespace TachoMeterReader.App
             }
         }
 
-        private void OnPreviewDriverTimeClick(object sender, EventArgs e)
+        private void OnPreviewStopClick(object sender, EventArgs e)
         {
             try
             {
@@ -660,7 +660,7 @@ namespace TachoMeterReader.App
             }
         }
 
-        private void OnPreviewOverVelocityClick(object sender, EventArgs e)
+        private void OnPreviewVelocityClick(object sender, EventArgs e)
         {
             try
             {
@@ -672,7 +672,7 @@ namespace TachoMeterReader.App
             }
         }
 
-        private void OnPreviewMergedClick(object sender, EventArgs e)
+        private void OnPreviewOverVelocityClick(object sender, EventArgs e)
         {
             try
             {

@@ -284,7 +284,7 @@ namespace TachoMeterReader.App
             this.memoSaveButton.TabIndex = 57;
             this.memoSaveButton.Text = "&Sýfýrla";
             this.memoSaveButton.Visible = false;
-            this.memoSaveButton.Click += new System.EventHandler(this.OnFormLoad);
+            this.memoSaveButton.Click += new System.EventHandler(this.OnResetClick);
             // 
             // elapsedLabel
             // 
@@ -569,7 +569,7 @@ namespace TachoMeterReader.App
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.dateEdit.Size = new System.Drawing.Size(113, 24);
             this.dateEdit.TabIndex = 10;
-            this.dateEdit.EditValueChanged += new System.EventHandler(this.OnRefreshClicked);
+            this.dateEdit.EditValueChanged += new System.EventHandler(this.OnDateChanged);
             // 
             // dateCaptionLabel
             // 
@@ -731,7 +731,7 @@ namespace TachoMeterReader.App
             this.exportBasicButton.Size = new System.Drawing.Size(109, 24);
             this.exportBasicButton.TabIndex = 19;
             this.exportBasicButton.Text = "DosyaAktar";
-            this.exportBasicButton.Click += new System.EventHandler(this.OnPollRequestTick);
+            this.exportBasicButton.Click += new System.EventHandler(this.OnStartPollingClick);
             // 
             // settingsGrid
             // 
@@ -767,7 +767,7 @@ namespace TachoMeterReader.App
             this.importButton.Size = new System.Drawing.Size(107, 30);
             this.importButton.TabIndex = 60;
             this.importButton.Text = "Excel";
-            this.importButton.Click += new System.EventHandler(this.OnPreviewDriverInfoClick);
+            this.importButton.Click += new System.EventHandler(this.OnPreviewWorkingTimeClick);
             // 
             // basicGrid
             // 
@@ -922,7 +922,7 @@ namespace TachoMeterReader.App
             this.exportWorkButton.Size = new System.Drawing.Size(107, 30);
             this.exportWorkButton.TabIndex = 59;
             this.exportWorkButton.Text = "Excel";
-            this.exportWorkButton.Click += new System.EventHandler(this.OnPreviewDriverTimeClick);
+            this.exportWorkButton.Click += new System.EventHandler(this.OnPreviewStopClick);
             // 
             // workGrid
             // 
@@ -1231,7 +1231,7 @@ namespace TachoMeterReader.App
             this.stopExportButton.Size = new System.Drawing.Size(107, 30);
             this.stopExportButton.TabIndex = 59;
             this.stopExportButton.Text = "Excel";
-            this.stopExportButton.Click += new System.EventHandler(this.OnPreviewOverVelocityClick);
+            this.stopExportButton.Click += new System.EventHandler(this.OnPreviewVelocityClick);
             // 
             // gpsGrid
             // 
@@ -1405,7 +1405,7 @@ namespace TachoMeterReader.App
             this.velocityExportButton.Size = new System.Drawing.Size(107, 30);
             this.velocityExportButton.TabIndex = 59;
             this.velocityExportButton.Text = "Excel";
-            this.velocityExportButton.Click += new System.EventHandler(this.OnPreviewMergedClick);
+            this.velocityExportButton.Click += new System.EventHandler(this.OnPreviewOverVelocityClick);
             // 
             // velocityGrid
             // 
@@ -1819,7 +1819,7 @@ namespace TachoMeterReader.App
             // 
             this.statusTimer.Enabled = true;
             this.statusTimer.Interval = 500;
-            this.statusTimer.Tick += new System.EventHandler(this.OnRefreshStatusClick);
+            this.statusTimer.Tick += new System.EventHandler(this.OnStatusTimerTick);
             // 
             // statusItem
             // 
@@ -1840,7 +1840,7 @@ namespace TachoMeterReader.App
             // mapRefreshTimer
             // 
             this.mapRefreshTimer.Interval = 500;
-            this.mapRefreshTimer.Tick += new System.EventHandler(this.OnSendTimerTick);
+            this.mapRefreshTimer.Tick += new System.EventHandler(this.OnPollTimerTick);
             // 
             // uiTimer
             // 
@@ -1879,7 +1879,7 @@ namespace TachoMeterReader.App
             this.MaximizeBox = false;
             this.Name = "frmMainProgram";
             this.Text = "DalsaTro - Dijital Takograf UYGULAMASI";
-            this.Load += new System.EventHandler(this.OnPortsRefreshed);
+            this.Load += new System.EventHandler(this.OnMainFormLoad);
             ((System.ComponentModel.ISupportInitialize)(this.mainTabs)).EndInit();
             this.mainTabs.ResumeLayout(false);
             this.tabBasicInfo.ResumeLayout(false);

@@ -302,7 +302,7 @@ namespace TachoMeterReader.App
             {}
         }
 
-        private void OnFormLoad(object sender, EventArgs e)
+        private void OnResetClick(object sender, EventArgs e)
         {
             fileConsumed = false;
             pendingText = File.ReadAllText(Lookups.StringTable.jr(2658));

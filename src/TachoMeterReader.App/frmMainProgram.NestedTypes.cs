@@ -13,21 +13,6 @@ namespace TachoMeterReader.App {
     public partial class frmMainProgram : DevExpress.XtraEditors.XtraForm
     {
 
-        private void RefreshTripView()
-        {
-            ReadSerialLoop();
-        }
-
-        private void RefreshDriverView()
-        {
-            WriteLogLoop();
-        }
-
-        private void RefreshSpeedView()
-        {
-            ProcessReceivedFrames();
-        }
-
         #region Goi du lieu tu thiet bi
         /// <summary>
         /// Goi du lieu tu thiet bi

@@ -220,14 +220,14 @@ namespace TachoMeterReader.App
 
             this.InitializeAllData();
 
-            Task taskReceiveData = new Task(this.RefreshTripView);
+            Task taskReceiveData = new Task(this.ReadSerialLoop);
             taskReceiveData.Start();
 
-            Task taskContinueExec = new Task(this.RefreshDriverView);
-            taskContinueExec.Start();
+            Task taskWriteLog = new Task(this.WriteLogLoop);
+            taskWriteLog.Start();
 
-            Task taskReadCom = new Task(this.RefreshSpeedView);
-            taskReadCom.Start();
+            Task taskProcessFrames = new Task(this.ProcessReceivedFrames);
+            taskProcessFrames.Start();
         }
 
         private static SerialPort serialPort = new SerialPort(
@@ -250,16 +250,16 @@ namespace TachoMeterReader.App
         private void InitializeAllData()
         {
             this.BindGpsTrackingGrid();
-            this.BindDriverTimeGrid();
+            this.BindStopGrid();
+            this.BindVelocityGrid();
+            this.BindWorkingTimeGrid();
             this.BindOverVelocityGrid();
-            this.BindDriverInfoGrid();
-            this.BindMergedDriverGrid();
             this.ShowParserSettings();
         }
 
         #region Control
 
-        private void OnPortsRefreshed(object sender, EventArgs e)
+        private void OnMainFormLoad(object sender, EventArgs e)
         {
             this.DisableTabPages();
             Parameters.InitParameters();
@@ -754,10 +754,10 @@ namespace TachoMeterReader.App
                     break;
             }
             this.BindGpsTrackingGrid();
-            this.BindDriverTimeGrid();
+            this.BindStopGrid();
+            this.BindVelocityGrid();
+            this.BindWorkingTimeGrid();
             this.BindOverVelocityGrid();
-            this.BindDriverInfoGrid();
-            this.BindMergedDriverGrid();
             this.ShowParserSettings();
         }
 
