@@ -67,7 +67,7 @@ namespace TachoMeterReader.App
                         }
                     }
                     MergeShortDriverGaps();
-                    overVelocities = FindOverVelocityIntervals(velocityPerSeconds, referenceValue);
+                    overVelocities = FindOverVelocityIntervals(velocityPerSeconds, velocityLimit);
                     ClearSessionState();
                     return true;
                 }
@@ -158,27 +158,27 @@ namespace TachoMeterReader.App
 
         private List<DriverByTime> BuildDriverTimeline()
         {
-            List<DriverByTime> g = new List<DriverByTime>();
-            DriverInfo p = new DriverInfo();
+            List<DriverByTime> timeline = new List<DriverByTime>();
+            DriverInfo driver = new DriverInfo();
             for (int i = 0; i < workingTimes.Count; i++)
             {
-                if (p.DriverLicense != workingTimes[i].DriverLicense)
+                if (driver.DriverLicense != workingTimes[i].DriverLicense)
                 {
-                    p = new DriverInfo();
-                    p.DriverLicense = workingTimes[i].DriverLicense;
-                    p.DriverName = workingTimes[i].DriverName;
-                    p.ID = workingTimes[i].ID;
-                    if (g.Count > 0)
-                        g[g.Count - 1].TimeEnd = workingTimes[i].TimeStart;
+                    driver = new DriverInfo();
+                    driver.DriverLicense = workingTimes[i].DriverLicense;
+                    driver.DriverName = workingTimes[i].DriverName;
+                    driver.ID = workingTimes[i].ID;
+                    if (timeline.Count > 0)
+                        timeline[timeline.Count - 1].TimeEnd = workingTimes[i].TimeStart;
                     if (i == 0)
-                        g.Add(new DriverByTime { TimeStart = workingTimes[i].TimeStart.Date, WorkingDriver = p });
+                        timeline.Add(new DriverByTime { TimeStart = workingTimes[i].TimeStart.Date, WorkingDriver = driver });
                     else
-                        g.Add(new DriverByTime { TimeStart = workingTimes[i].TimeStart, WorkingDriver = p });
+                        timeline.Add(new DriverByTime { TimeStart = workingTimes[i].TimeStart, WorkingDriver = driver });
                 }
-                if (g.Count > 0)
-                    g[g.Count - 1].TimeEnd = workingTimes[workingTimes.Count - 1].TimeStart.Date.AddDays(1.0);
+                if (timeline.Count > 0)
+                    timeline[timeline.Count - 1].TimeEnd = workingTimes[workingTimes.Count - 1].TimeStart.Date.AddDays(1.0);
             }
-            return g;
+            return timeline;
         }
 
         private DriverInfo FindDriverAtTime(List<DriverByTime> lst, DateTime time)
@@ -212,7 +212,7 @@ namespace TachoMeterReader.App
                         overvel = true;
                         if (pre_overvel == false)
                         {
-                            timePre = data[i].Time.AddSeconds((double)k);
+                            timePre = data[i].Time.AddSeconds(k);
                             MaxVel = data[i].ListVelocity[k];
                         }
                         else
@@ -225,7 +225,7 @@ namespace TachoMeterReader.App
                     {
                         overvel = false;
                         if (pre_overvel)
-                            lst.Add(new OverVelocity(timePre, data[i].Time.AddSeconds((double)k), MaxVel));
+                            lst.Add(new OverVelocity(timePre, data[i].Time.AddSeconds(k), MaxVel));
                     }
 
                     pre_overvel = overvel;
@@ -233,7 +233,7 @@ namespace TachoMeterReader.App
             }
 
             if (pre_overvel)
-                lst.Add(new OverVelocity(timePre, data[data.Count - 1].Time.AddSeconds((double)data[data.Count - 1].ListVelocity.Count), MaxVel));
+                lst.Add(new OverVelocity(timePre, data[data.Count - 1].Time.AddSeconds(data[data.Count - 1].ListVelocity.Count), MaxVel));
 
             return lst;
         }
@@ -342,7 +342,7 @@ namespace TachoMeterReader.App
             BindOverVelocityGrid();
             ShowParserSettings();
             ApplyTabAvailability();
-            mapRefreshTimer.Start();
+            pollTimer.Start();
             if (parsed)
                 XtraMessageBox.Show("Phân tích thành công! Vào thẻ \"Báo Bản\" để xem.");
             else
@@ -401,8 +401,8 @@ namespace TachoMeterReader.App
             else
             {
                 long abs = Math.Abs(byteCount);
-                int place = Convert.ToInt32(Math.Floor(Math.Log((double)abs, 1024.0)));
-                double num = Math.Round(abs / Math.Pow(1024.0, (double)place), 1);
+                int place = Convert.ToInt32(Math.Floor(Math.Log(abs, 1024.0)));
+                double num = Math.Round(abs / Math.Pow(1024.0, place), 1);
                 return (Math.Sign(byteCount) * num).ToString() + suf[place];
             }
         }
@@ -461,23 +461,23 @@ namespace TachoMeterReader.App
                 return;
             }
 
-            sessionCounter = 0;
-            if (refreshTimer != null)
-                refreshTimer.Dispose();
-            refreshTimer = new Timer();
-            refreshTimer.Interval = 1000;
-            refreshTimer.Enabled = true;
-            refreshTimer.Start();
-            refreshTimer.Tick += new EventHandler(OnResponseTimerTick);
+            responseTickCount = 0;
+            if (responseTimer != null)
+                responseTimer.Dispose();
+            responseTimer = new Timer();
+            responseTimer.Interval = 1000;
+            responseTimer.Enabled = true;
+            responseTimer.Start();
+            responseTimer.Tick += new EventHandler(OnResponseTimerTick);
         }
 
         private void OnResponseTimerTick(object sender, EventArgs e)
         {
-            sessionCounter = sessionCounter + 1;
+            responseTickCount = responseTickCount + 1;
 
-            if (sessionCounter > 20)
+            if (responseTickCount > 20)
             {
-                refreshTimer.Stop();
+                responseTimer.Stop();
                 MessageBox.Show("Không đọc được dữ liệu! Mời bạn kiểm tra lại");
             }
 
@@ -487,9 +487,9 @@ namespace TachoMeterReader.App
                 byte[] dataFirst = new byte[dataToRead];
                 serialPort.Read(dataFirst, 0, dataToRead);
                 string strValue = Encoding.UTF8.GetString(dataFirst);
-                if (strValue.Contains(rootPath))
+                if (strValue.Contains(connectedReplyText))
                 {
-                    refreshTimer.Stop();
+                    responseTimer.Stop();
                     MessageBox.Show("Kết nối thu dữ liệu với thiết bị thành công");
                 }
             }
@@ -502,7 +502,7 @@ namespace TachoMeterReader.App
                 byteCount = 0;
                 basicNoteLabel.Text = DateTime.Now.ToString("HH:mm:ss");
                 baseDateTime = dateEdit.DateTime;
-                mapRefreshTimer.Stop();
+                pollTimer.Stop();
                 logMemo.Text = string.Format("Thời điểm cập nhật cuối {0}", DateTime.Now);
 
                 DisableTabPages();
@@ -536,10 +536,10 @@ namespace TachoMeterReader.App
                     }
                 }
 
-                int feedback = dateModeCombo.SelectedIndex;
-                string strrr = GlobalFunction.GetBufferSendToDevice(dateEdit.DateTime, feedback);
-                ResetDataByType(feedback);
-                serialPort.Write(strrr);
+                int dataType = dateModeCombo.SelectedIndex;
+                string sendCommand = GlobalFunction.GetBufferSendToDevice(dateEdit.DateTime, dataType);
+                ResetDataByType(dataType);
+                serialPort.Write(sendCommand);
                 lastUpdateLabel.Text = DateTime.Now.ToString("HH:mm:ss");
                 ApplyTabAvailability();
             }
@@ -557,35 +557,35 @@ namespace TachoMeterReader.App
 
         private void OnPollTimerTick(object sender, EventArgs e)
         {
-            mapRefreshTimer.Stop();
+            pollTimer.Stop();
 
             mainTabs.TabPages[1].PageEnabled = true;
-            maxLineCount = maxLineCount + 1;
+            pollTickCount = pollTickCount + 1;
 
-            if (maxLineCount >= int.Parse(mapFilterCombo.Text))
+            if (pollTickCount >= int.Parse(mapFilterCombo.Text))
             {
                 // Lap lai lan doc cu
-                maxLineCount = 0;
-                int feedback = 1;
-                string strrr = GlobalFunction.GetBufferSendToDevice(dateEdit.DateTime, feedback);
+                pollTickCount = 0;
+                int dataType = 1;
+                string sendCommand = GlobalFunction.GetBufferSendToDevice(dateEdit.DateTime, dataType);
                 if (serialPort.IsOpen)
                 {
-                    serialPort.Write(strrr);
+                    serialPort.Write(sendCommand);
                     lastUpdateLabel.Text = DateTime.Now.ToString("HH:mm:ss");
                 }
             }
 
-            mapRefreshTimer.Start();
+            pollTimer.Start();
         }
 
         private void OnStartPollingClick(object sender, EventArgs e)
         {
             try
             {
-                mapRefreshTimer.Start();
-                int feedback = 1;
-                string sendCommand = GlobalFunction.GetBufferSendToDevice(dateEdit.DateTime, feedback);
-                ResetDataByType(feedback);
+                pollTimer.Start();
+                int dataType = 1;
+                string sendCommand = GlobalFunction.GetBufferSendToDevice(dateEdit.DateTime, dataType);
+                ResetDataByType(dataType);
 
                 if (serialPort.IsOpen)
                 {
@@ -602,7 +602,7 @@ namespace TachoMeterReader.App
 
         private void OnCalculateOverVelocityClick(object sender, EventArgs e)
         {
-            referenceValue = int.Parse(gpsFilterCombo.Text);
+            velocityLimit = int.Parse(gpsFilterCombo.Text);
             if (velocityPerSeconds == null || velocityPerSeconds.Count == 0)
             {
                 XtraMessageBox.Show("Không tìm thấy giá trị vận tốc trong Báo bản hiện tại!", "Thông báo!", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -610,7 +610,7 @@ namespace TachoMeterReader.App
             else
             {
                 //Calculate over velocity list
-                overVelocities = FindOverVelocityIntervals(velocityPerSeconds, referenceValue);
+                overVelocities = FindOverVelocityIntervals(velocityPerSeconds, velocityLimit);
 
                 for (int i = 0; i < overVelocities.Count; i++)
                 {
@@ -718,20 +718,20 @@ namespace TachoMeterReader.App
             }
             else
             {
-                List<clsPoint> lstClandarPoints = new List<clsPoint>();
-                foreach (GPSTracking arr in gpsTrackings)
+                List<clsPoint> lstPoints = new List<clsPoint>();
+                foreach (GPSTracking item in gpsTrackings)
                 {
-                    if (arr.Lat != 0.0 && arr.Lng != 0.0)
+                    if (item.Lat != 0.0 && item.Lng != 0.0)
                     {
                         clsPoint point = new clsPoint();
-                        point.Latitude = arr.Lat;
-                        point.Longitude = arr.Lng;
-                        point.Label = arr.Time.ToString("dd-MM-yyyy HH:mm:ss");
-                        lstClandarPoints.Add(point);
+                        point.Latitude = item.Lat;
+                        point.Longitude = item.Lng;
+                        point.Label = item.Time.ToString("dd-MM-yyyy HH:mm:ss");
+                        lstPoints.Add(point);
                     }
                 }
 
-                DrawLine(lstClandarPoints);
+                DrawLine(lstPoints);
             }
         }
     }

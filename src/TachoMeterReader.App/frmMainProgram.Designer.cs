@@ -160,9 +160,9 @@ namespace TachoMeterReader.App
             this.statusItem = new DevExpress.XtraBars.BarStaticItem();
             this.clockItem = new DevExpress.XtraBars.BarStaticItem();
             this.exportFolderDialog = new System.Windows.Forms.FolderBrowserDialog();
-            this.mapRefreshTimer = new System.Windows.Forms.Timer(this.components);
+            this.pollTimer = new System.Windows.Forms.Timer(this.components);
             this.uiTimer = new System.Windows.Forms.Timer(this.components);
-            this.autoSaveTimer = new System.Windows.Forms.Timer(this.components);
+            this.fileFeedTimer = new System.Windows.Forms.Timer(this.components);
             this.memoStateLabel = new DevExpress.XtraEditors.LabelControl();
             ((System.ComponentModel.ISupportInitialize)(this.mainTabs)).BeginInit();
             this.mainTabs.SuspendLayout();
@@ -1837,10 +1837,10 @@ namespace TachoMeterReader.App
             this.clockItem.Name = "barStaticItem5";
             this.clockItem.TextAlignment = System.Drawing.StringAlignment.Near;
             // 
-            // mapRefreshTimer
+            // pollTimer
             // 
-            this.mapRefreshTimer.Interval = 500;
-            this.mapRefreshTimer.Tick += new System.EventHandler(this.OnPollTimerTick);
+            this.pollTimer.Interval = 500;
+            this.pollTimer.Tick += new System.EventHandler(this.OnPollTimerTick);
             // 
             // uiTimer
             // 
@@ -1848,10 +1848,10 @@ namespace TachoMeterReader.App
             this.uiTimer.Interval = 1100;
             this.uiTimer.Tick += new System.EventHandler(this.OnTimerTick);
             // 
-            // autoSaveTimer
+            // fileFeedTimer
             // 
-            this.autoSaveTimer.Enabled = true;
-            this.autoSaveTimer.Tick += new System.EventHandler(this.FlushPendingText);
+            this.fileFeedTimer.Enabled = true;
+            this.fileFeedTimer.Tick += new System.EventHandler(this.FlushPendingText);
             // 
             // memoStateLabel
             // 

@@ -31,7 +31,7 @@ namespace TachoMeterReader.App
         {
             if (stopInfos.Count == 0)
             {
-                DialogResult result1 = DevExpress.XtraEditors.XtraMessageBox.Show("Chưa có dữ liệu", Constants._MESS_CAP, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                DevExpress.XtraEditors.XtraMessageBox.Show("Chưa có dữ liệu", Constants._MESS_CAP, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             else
             {
@@ -57,12 +57,12 @@ namespace TachoMeterReader.App
                     // Export to kml.
                     if (ExportToKML.VeDuLieuDungDo(stopInfos, dir))
                     {
-                        DialogResult result1 = DevExpress.XtraEditors.XtraMessageBox.Show(Constants._MESS_CREARTE_FILE_SUCCESS, Constants._MESS_CAP
+                        DevExpress.XtraEditors.XtraMessageBox.Show(Constants._MESS_CREARTE_FILE_SUCCESS, Constants._MESS_CAP
                                                     , MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
                     else
                     {
-                        DialogResult result1 = DevExpress.XtraEditors.XtraMessageBox.Show(Constants._MESS_CREARTE_FILE_FAIL, Constants._MESS_CAP
+                        DevExpress.XtraEditors.XtraMessageBox.Show(Constants._MESS_CREARTE_FILE_FAIL, Constants._MESS_CAP
                                                     , MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
                 }
@@ -75,7 +75,7 @@ namespace TachoMeterReader.App
         {
             if (overVelocities.Count == 0)
             {
-                DialogResult result1 = XtraMessageBox.Show(Constants._MESS_CHUA_CO_DU_LIEU, Constants._MESS_CAP, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                XtraMessageBox.Show(Constants._MESS_CHUA_CO_DU_LIEU, Constants._MESS_CAP, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             else
             {
@@ -120,7 +120,7 @@ namespace TachoMeterReader.App
             
             if (stopInfos.Count == 0)
             {
-                System.Windows.Forms.DialogResult result1 = XtraMessageBox.Show(Constants._MESS_CHUA_CO_DU_LIEU, Constants._MESS_CAP
+                XtraMessageBox.Show(Constants._MESS_CHUA_CO_DU_LIEU, Constants._MESS_CAP
                                                 , MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             else
@@ -161,12 +161,12 @@ namespace TachoMeterReader.App
         {
             if (dateModeCombo.SelectedIndex == 0)
             {
-                dateEdit.Enabled = (dateModeCombo.SelectedIndex != 0 ? false : true);
+                dateEdit.Enabled = true;
                 dateEdit.DateTime = DateTime.Today;
             }
             else
             {
-                dateEdit.Enabled = (dateModeCombo.SelectedIndex != 0 ? false : true);
+                dateEdit.Enabled = false;
             }
 
             DisableTabPages();

@@ -28,8 +28,8 @@ namespace TachoMeterReader.App
         private BasicInfor basicInfo = new BasicInfor();
         private List<OverVelocity> overVelocities = new List<OverVelocity>();
         private List<DriverByTime> driverTimes = new List<DriverByTime>();
-        private int referenceValue = 1325;
-        private string rootPath = "yyyy年MM月dd日";
+        private int velocityLimit = 1325;
+        private string connectedReplyText = "yyyy年MM月dd日";
         private StringBuilder logText = new StringBuilder();
         private List<string> statusMessages = new List<string>();
         private CommonPara parseCounters = new CommonPara();
@@ -45,15 +45,15 @@ namespace TachoMeterReader.App
         private string currentRecordType = "[ERROR]Time of (recieved: PC or local port) + Inserted.txt";
         private long byteCount = 0;
         private DateTime lastReceiveTime = System.DateTime.Now;
-        private int sessionCounter = 0;
-        private System.Windows.Forms.Timer refreshTimer;
+        private int responseTickCount = 0;
+        private System.Windows.Forms.Timer responseTimer;
         ///<summary>
         /// Ghi file data
         ///</summary>
         private string logFilePath = string.Empty;
         private int recordLimit;
         private string lastStatus = string.Empty;
-        private int maxLineCount;
+        private int pollTickCount;
         private DateTime lastFlushTime = DateTime.Now;
         private bool fileConsumed = true;
         private string pendingText = string.Empty;
@@ -188,7 +188,7 @@ namespace TachoMeterReader.App
         private SimpleButton exportOverVelocityButton;
         private LabelControl mapStatusLabel;
         private ComboBoxEdit mapFilterCombo;
-        private System.Windows.Forms.Timer mapRefreshTimer;
+        private System.Windows.Forms.Timer pollTimer;
         private BarManager barManager;
         private Bar toolBar;
         private BarStaticItem statusItem2;
@@ -200,7 +200,7 @@ namespace TachoMeterReader.App
         private BarDockControl dockRight;
         private System.Windows.Forms.Timer uiTimer;
         private SimpleButton memoSaveButton;
-        private System.Windows.Forms.Timer autoSaveTimer;
+        private System.Windows.Forms.Timer fileFeedTimer;
         private XtraTabPage tabMemo;
         private MemoEdit logMemo;
         private Label memoTitleLabel;
@@ -233,17 +233,16 @@ namespace TachoMeterReader.App
         private static SerialPort serialPort = new SerialPort(
             "COM0",
             9600,
-            (Parity)System.Enum.Parse(typeof(Parity), Parity.None.ToString(), true),
+            Parity.None,
             8,
-            (StopBits)System.Enum.Parse(typeof(StopBits), StopBits.One.ToString(), true));
+            StopBits.One);
 
         private void LoadConfigFile()
         {
             using (StreamReader sr = new StreamReader("Parameter.ini"))
             {
-                string isOpenComport = sr.ReadToEnd();
-                bool isReceiveFromLocal = false;
-                this.ProcessReceivedBuffer(new StringBuilder(isOpenComport), ref isReceiveFromLocal);
+                bool haveError = false;
+                this.ProcessReceivedBuffer(new StringBuilder(sr.ReadToEnd()), ref haveError);
             }
         }
 
@@ -268,7 +267,7 @@ namespace TachoMeterReader.App
             this.portCombo.Properties.Items.Clear();
             foreach (string p in ports)
             {
-                int indx = this.portCombo.Properties.Items.Add(p);
+                this.portCombo.Properties.Items.Add(p);
             }
             if (this.portCombo.Properties.Items.Count > 0) this.portCombo.SelectedIndex = 0;
 
@@ -292,8 +291,8 @@ namespace TachoMeterReader.App
 
             serialPort.BaudRate = 9600;
             serialPort.DataBits = 8;
-            serialPort.StopBits = (StopBits)System.Enum.Parse(typeof(StopBits), StopBits.One.ToString(), true);
-            serialPort.Parity = (Parity)System.Enum.Parse(typeof(Parity), Parity.None.ToString(), true);
+            serialPort.StopBits = StopBits.One;
+            serialPort.Parity = Parity.None;
         }
 
         private void ApplyTabAvailability()
@@ -497,7 +496,7 @@ namespace TachoMeterReader.App
 
                                 case 5:
                                     VelocityPerSeconds tmpVelocity = new VelocityPerSeconds();
-                                    if (tmpVelocity.Parse(currentData, this.referenceValue, this.baseDateTime))
+                                    if (tmpVelocity.Parse(currentData, this.velocityLimit, this.baseDateTime))
                                     {
                                         this.velocityPerSeconds.Add(tmpVelocity);
                                         this.parseCounters.SuccessInfo += 1;
@@ -541,7 +540,7 @@ namespace TachoMeterReader.App
                             this.MergeShortDriverGaps();
                             this.driverTimes = this.BuildDriverTimeline();
                         }
-                        if (bSpeedReport) this.overVelocities = this.FindOverVelocityIntervals(this.velocityPerSeconds, this.referenceValue);
+                        if (bSpeedReport) this.overVelocities = this.FindOverVelocityIntervals(this.velocityPerSeconds, this.velocityLimit);
                     }
                 }
                 catch (Exception) { }

@@ -17,9 +17,9 @@ namespace TachoMeterReader.Entities
 
         /// <summary>
         /// Phan tich noi dung khung du lieu loai 5: gio cua giay dau tien, roi moi giay mot van toc.
-        /// referenceValue: gioi han van toc dang ap dung, khong anh huong viec phan tich.
+        /// velocityLimit: gioi han van toc dang ap dung, khong anh huong viec phan tich.
         /// </summary>
-        public bool Parse(string content, int referenceValue, DateTime day)
+        public bool Parse(string content, int velocityLimit, DateTime day)
         {
             string[] f = FrameContent.Fields(content);
             DateTime time;

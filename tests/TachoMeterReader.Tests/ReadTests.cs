@@ -72,7 +72,7 @@ namespace TachoMeterReader.Tests
                 {
                     device.Open();
                     UsePort(folder + "/app");
-                    app.Set("referenceValue", 5);
+                    app.Set("velocityLimit", 5);
                     app.Ui(() =>
                     {
                         app.Get<ComboBoxEdit>("dateModeCombo").SelectedIndex = 0;
@@ -131,10 +131,10 @@ namespace TachoMeterReader.Tests
 
                     // starting to wait for the device again stops the timer of the wait before
                     app.Call("OnStartReadingClick", null, EventArgs.Empty);
-                    Timer first = app.Get<Timer>("refreshTimer");
+                    Timer first = app.Get<Timer>("responseTimer");
                     app.Call("OnStartReadingClick", null, EventArgs.Empty);
                     Assert.False(app.Ui(() => first.Enabled));
-                    app.Ui(() => app.Get<Timer>("refreshTimer").Stop());
+                    app.Ui(() => app.Get<Timer>("responseTimer").Stop());
                 }
             }
             finally
