@@ -240,32 +240,32 @@ namespace TachoMeterReader.App
 
         private void BindGpsTrackingGrid()
         {
-            stopGrid.DataSource = gpsTrackings;
-            stopGrid.RefreshDataSource();
+            gpsGrid.DataSource = gpsTrackings;
+            gpsGrid.RefreshDataSource();
         }
 
         private void BindStopGrid()
         {
-            workGrid.DataSource = stopInfos;
-            workGrid.RefreshDataSource();
+            stopGrid.DataSource = stopInfos;
+            stopGrid.RefreshDataSource();
         }
 
         private void BindVelocityGrid()
         {
-            gpsGrid.DataSource = velocityPerSeconds;
-            gpsGrid.RefreshDataSource();
+            velocityGrid.DataSource = velocityPerSeconds;
+            velocityGrid.RefreshDataSource();
         }
 
         private void BindWorkingTimeGrid()
         {
-            basicGrid.DataSource = workingTimes;
-            basicGrid.RefreshDataSource();
+            workingTimeGrid.DataSource = workingTimes;
+            workingTimeGrid.RefreshDataSource();
         }
 
         private void BindOverVelocityGrid()
         {
-            velocityGrid.DataSource = overVelocities;
-            velocityGrid.RefreshDataSource();
+            overVelocityGrid.DataSource = overVelocities;
+            overVelocityGrid.RefreshDataSource();
         }
 
         private void ShowParserSettings()
@@ -628,7 +628,7 @@ namespace TachoMeterReader.App
         {
             try
             {
-                basicGrid.ShowPrintPreview();
+                workingTimeGrid.ShowPrintPreview();
             }
             catch (Exception ex)
             {
@@ -640,7 +640,7 @@ namespace TachoMeterReader.App
         {
             try
             {
-                workGrid.ShowPrintPreview();
+                stopGrid.ShowPrintPreview();
             }
             catch (Exception ex)
             {
@@ -652,7 +652,7 @@ namespace TachoMeterReader.App
         {
             try
             {
-                stopGrid.ShowPrintPreview();
+                gpsGrid.ShowPrintPreview();
             }
             catch (Exception ex)
             {
@@ -664,7 +664,7 @@ namespace TachoMeterReader.App
         {
             try
             {
-                gpsGrid.ShowPrintPreview();
+                velocityGrid.ShowPrintPreview();
             }
             catch (Exception ex)
             {
@@ -676,7 +676,7 @@ namespace TachoMeterReader.App
         {
             try
             {
-                velocityGrid.ShowPrintPreview();
+                overVelocityGrid.ShowPrintPreview();
             }
             catch (Exception ex)
             {

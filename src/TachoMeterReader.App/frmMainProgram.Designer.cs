@@ -62,8 +62,8 @@ namespace TachoMeterReader.App
             this.tabStops = new DevExpress.XtraTab.XtraTabPage();
             this.rpmLabel = new DevExpress.XtraEditors.LabelControl();
             this.importButton = new DevExpress.XtraEditors.SimpleButton();
-            this.basicGrid = new DevExpress.XtraGrid.GridControl();
-            this.basicGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.workingTimeGrid = new DevExpress.XtraGrid.GridControl();
+            this.workingTimeGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.basicIdColumn = new DevExpress.XtraGrid.Columns.GridColumn();
             this.basicNameColumn = new DevExpress.XtraGrid.Columns.GridColumn();
             this.basicTypeColumn = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -75,8 +75,8 @@ namespace TachoMeterReader.App
             this.fuelLabel = new DevExpress.XtraEditors.LabelControl();
             this.openFolderButton = new DevExpress.XtraEditors.SimpleButton();
             this.exportWorkButton = new DevExpress.XtraEditors.SimpleButton();
-            this.workGrid = new DevExpress.XtraGrid.GridControl();
-            this.workGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.stopGrid = new DevExpress.XtraGrid.GridControl();
+            this.stopGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.workStartColumn = new DevExpress.XtraGrid.Columns.GridColumn();
             this.workEndColumn = new DevExpress.XtraGrid.Columns.GridColumn();
             this.workDurationColumn = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -88,8 +88,8 @@ namespace TachoMeterReader.App
             this.tempLabel = new DevExpress.XtraEditors.LabelControl();
             this.saveButton = new DevExpress.XtraEditors.SimpleButton();
             this.resetButton = new DevExpress.XtraEditors.SimpleButton();
-            this.stopGrid = new DevExpress.XtraGrid.GridControl();
-            this.stopGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gpsGrid = new DevExpress.XtraGrid.GridControl();
+            this.gpsGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.stopStartColumn = new DevExpress.XtraGrid.Columns.GridColumn();
             this.stopEndColumn = new DevExpress.XtraGrid.Columns.GridColumn();
             this.stopDurationColumn = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -102,8 +102,8 @@ namespace TachoMeterReader.App
             this.pressureLabel = new DevExpress.XtraEditors.LabelControl();
             this.stopFilterCombo = new DevExpress.XtraEditors.ComboBoxEdit();
             this.stopExportButton = new DevExpress.XtraEditors.SimpleButton();
-            this.gpsGrid = new DevExpress.XtraGrid.GridControl();
-            this.gpsGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.velocityGrid = new DevExpress.XtraGrid.GridControl();
+            this.velocityGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.velocityFlagColumn = new DevExpress.XtraGrid.Columns.GridColumn();
             this.velocityNoteColumn = new DevExpress.XtraGrid.Columns.GridColumn();
             this.velocityIndexColumn = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -116,8 +116,8 @@ namespace TachoMeterReader.App
             this.gpsStatusLabel = new DevExpress.XtraEditors.LabelControl();
             this.gpsFilterCombo = new DevExpress.XtraEditors.ComboBoxEdit();
             this.velocityExportButton = new DevExpress.XtraEditors.SimpleButton();
-            this.velocityGrid = new DevExpress.XtraGrid.GridControl();
-            this.velocityGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.overVelocityGrid = new DevExpress.XtraGrid.GridControl();
+            this.overVelocityGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.velocityTimeColumn = new DevExpress.XtraGrid.Columns.GridColumn();
             this.velocitySpeedColumn = new DevExpress.XtraGrid.Columns.GridColumn();
             this.velocityRpmColumn = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -176,23 +176,23 @@ namespace TachoMeterReader.App
             ((System.ComponentModel.ISupportInitialize)(this.mapFilterCombo.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.settingsGrid)).BeginInit();
             this.tabStops.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.basicGrid)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.basicGridView)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.workingTimeGrid)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.workingTimeGridView)).BeginInit();
             this.tabGps.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.workGrid)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.workGridView)).BeginInit();
-            this.tabVelocity.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.stopGrid)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.stopGridView)).BeginInit();
-            this.tabOverVelocity.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.stopFilterCombo.Properties)).BeginInit();
+            this.tabVelocity.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.gpsGrid)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gpsGridView)).BeginInit();
+            this.tabOverVelocity.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.stopFilterCombo.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.velocityGrid)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.velocityGridView)).BeginInit();
             this.tabDrivers.SuspendLayout();
             this.tabImport.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.gpsFilterCombo.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.velocityGrid)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.velocityGridView)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.overVelocityGrid)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.overVelocityGridView)).BeginInit();
             this.tabMemo.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.logMemo.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.barManager)).BeginInit();
@@ -745,7 +745,7 @@ namespace TachoMeterReader.App
             // 
             this.tabStops.Controls.Add(this.rpmLabel);
             this.tabStops.Controls.Add(this.importButton);
-            this.tabStops.Controls.Add(this.basicGrid);
+            this.tabStops.Controls.Add(this.workingTimeGrid);
             this.tabStops.Name = "xtraTabUretici";
             this.tabStops.Size = new System.Drawing.Size(999, 445);
             this.tabStops.Text = "Üretici Bilgileri";
@@ -769,22 +769,22 @@ namespace TachoMeterReader.App
             this.importButton.Text = "Excel";
             this.importButton.Click += new System.EventHandler(this.OnPreviewWorkingTimeClick);
             // 
-            // basicGrid
+            // workingTimeGrid
             // 
-            this.basicGrid.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            this.workingTimeGrid.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.basicGrid.Location = new System.Drawing.Point(10, 36);
-            this.basicGrid.MainView = this.basicGridView;
-            this.basicGrid.Name = "gridControl1";
-            this.basicGrid.Size = new System.Drawing.Size(979, 364);
-            this.basicGrid.TabIndex = 57;
-            this.basicGrid.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
-            this.basicGridView});
+            this.workingTimeGrid.Location = new System.Drawing.Point(10, 36);
+            this.workingTimeGrid.MainView = this.workingTimeGridView;
+            this.workingTimeGrid.Name = "gridControl1";
+            this.workingTimeGrid.Size = new System.Drawing.Size(979, 364);
+            this.workingTimeGrid.TabIndex = 57;
+            this.workingTimeGrid.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.workingTimeGridView});
             // 
-            // basicGridView
+            // workingTimeGridView
             // 
-            this.basicGridView.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.workingTimeGridView.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
             this.basicIdColumn,
             this.basicNameColumn,
             this.basicTypeColumn,
@@ -792,9 +792,9 @@ namespace TachoMeterReader.App
             this.basicUnitColumn,
             this.basicNoteColumn,
             this.basicDateColumn});
-            this.basicGridView.GridControl = this.basicGrid;
-            this.basicGridView.Name = "gridView1";
-            this.basicGridView.CustomUnboundColumnData += new DevExpress.XtraGrid.Views.Base.CustomColumnDataEventHandler(this.WorkingTimeCellValue);
+            this.workingTimeGridView.GridControl = this.workingTimeGrid;
+            this.workingTimeGridView.Name = "gridView1";
+            this.workingTimeGridView.CustomUnboundColumnData += new DevExpress.XtraGrid.Views.Base.CustomColumnDataEventHandler(this.WorkingTimeCellValue);
             // 
             // basicIdColumn
             // 
@@ -889,7 +889,7 @@ namespace TachoMeterReader.App
             this.tabGps.Controls.Add(this.fuelLabel);
             this.tabGps.Controls.Add(this.openFolderButton);
             this.tabGps.Controls.Add(this.exportWorkButton);
-            this.tabGps.Controls.Add(this.workGrid);
+            this.tabGps.Controls.Add(this.stopGrid);
             this.tabGps.Name = "xtraTabCihaz";
             this.tabGps.Size = new System.Drawing.Size(999, 445);
             this.tabGps.Text = "Dijital Takograf Listeleri";
@@ -924,22 +924,22 @@ namespace TachoMeterReader.App
             this.exportWorkButton.Text = "Excel";
             this.exportWorkButton.Click += new System.EventHandler(this.OnPreviewStopClick);
             // 
-            // workGrid
+            // stopGrid
             // 
-            this.workGrid.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            this.stopGrid.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.workGrid.Location = new System.Drawing.Point(10, 36);
-            this.workGrid.MainView = this.workGridView;
-            this.workGrid.Name = "gridControl2";
-            this.workGrid.Size = new System.Drawing.Size(979, 364);
-            this.workGrid.TabIndex = 57;
-            this.workGrid.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
-            this.workGridView});
+            this.stopGrid.Location = new System.Drawing.Point(10, 36);
+            this.stopGrid.MainView = this.stopGridView;
+            this.stopGrid.Name = "gridControl2";
+            this.stopGrid.Size = new System.Drawing.Size(979, 364);
+            this.stopGrid.TabIndex = 57;
+            this.stopGrid.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.stopGridView});
             // 
-            // workGridView
+            // stopGridView
             // 
-            this.workGridView.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.stopGridView.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
             this.workStartColumn,
             this.workEndColumn,
             this.workDurationColumn,
@@ -947,9 +947,9 @@ namespace TachoMeterReader.App
             this.workDistanceColumn,
             this.workDriverColumn,
             this.workNoteColumn});
-            this.workGridView.GridControl = this.workGrid;
-            this.workGridView.Name = "gridView2";
-            this.workGridView.CustomUnboundColumnData += new DevExpress.XtraGrid.Views.Base.CustomColumnDataEventHandler(this.StopTimeCellValue);
+            this.stopGridView.GridControl = this.stopGrid;
+            this.stopGridView.Name = "gridView2";
+            this.stopGridView.CustomUnboundColumnData += new DevExpress.XtraGrid.Views.Base.CustomColumnDataEventHandler(this.StopTimeCellValue);
             // 
             // workStartColumn
             // 
@@ -1037,7 +1037,7 @@ namespace TachoMeterReader.App
             this.tabVelocity.Controls.Add(this.tempLabel);
             this.tabVelocity.Controls.Add(this.saveButton);
             this.tabVelocity.Controls.Add(this.resetButton);
-            this.tabVelocity.Controls.Add(this.stopGrid);
+            this.tabVelocity.Controls.Add(this.gpsGrid);
             this.tabVelocity.Name = "xtraTabOkunanCihaz";
             this.tabVelocity.Size = new System.Drawing.Size(999, 445);
             this.tabVelocity.Text = "Okunan Cihazlar";
@@ -1072,22 +1072,22 @@ namespace TachoMeterReader.App
             this.resetButton.Text = "Excel";
             this.resetButton.Click += new System.EventHandler(this.OnPreviewGpsClick);
             // 
-            // stopGrid
+            // gpsGrid
             // 
-            this.stopGrid.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            this.gpsGrid.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.stopGrid.Location = new System.Drawing.Point(10, 36);
-            this.stopGrid.MainView = this.stopGridView;
-            this.stopGrid.Name = "gridControl3";
-            this.stopGrid.Size = new System.Drawing.Size(979, 364);
-            this.stopGrid.TabIndex = 57;
-            this.stopGrid.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
-            this.stopGridView});
+            this.gpsGrid.Location = new System.Drawing.Point(10, 36);
+            this.gpsGrid.MainView = this.gpsGridView;
+            this.gpsGrid.Name = "gridControl3";
+            this.gpsGrid.Size = new System.Drawing.Size(979, 364);
+            this.gpsGrid.TabIndex = 57;
+            this.gpsGrid.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gpsGridView});
             // 
-            // stopGridView
+            // gpsGridView
             // 
-            this.stopGridView.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.gpsGridView.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
             this.stopStartColumn,
             this.stopEndColumn,
             this.stopDurationColumn,
@@ -1096,9 +1096,9 @@ namespace TachoMeterReader.App
             this.stopSpeedColumn,
             this.stopCountColumn,
             this.stopNoteColumn});
-            this.stopGridView.GridControl = this.stopGrid;
-            this.stopGridView.Name = "gridView3";
-            this.stopGridView.CustomUnboundColumnData += new DevExpress.XtraGrid.Views.Base.CustomColumnDataEventHandler(this.GpsCellValue);
+            this.gpsGridView.GridControl = this.gpsGrid;
+            this.gpsGridView.Name = "gridView3";
+            this.gpsGridView.CustomUnboundColumnData += new DevExpress.XtraGrid.Views.Base.CustomColumnDataEventHandler(this.GpsCellValue);
             // 
             // stopStartColumn
             // 
@@ -1197,7 +1197,7 @@ namespace TachoMeterReader.App
             this.tabOverVelocity.Controls.Add(this.pressureLabel);
             this.tabOverVelocity.Controls.Add(this.stopFilterCombo);
             this.tabOverVelocity.Controls.Add(this.stopExportButton);
-            this.tabOverVelocity.Controls.Add(this.gpsGrid);
+            this.tabOverVelocity.Controls.Add(this.velocityGrid);
             this.tabOverVelocity.Name = "xtraTabFaaliyet";
             this.tabOverVelocity.Size = new System.Drawing.Size(999, 445);
             this.tabOverVelocity.Text = "Okunan Faaliyet Bilgileri";
@@ -1233,31 +1233,31 @@ namespace TachoMeterReader.App
             this.stopExportButton.Text = "Excel";
             this.stopExportButton.Click += new System.EventHandler(this.OnPreviewVelocityClick);
             // 
-            // gpsGrid
+            // velocityGrid
             // 
-            this.gpsGrid.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            this.velocityGrid.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.gpsGrid.Location = new System.Drawing.Point(10, 36);
-            this.gpsGrid.MainView = this.gpsGridView;
-            this.gpsGrid.Name = "gridControl4";
-            this.gpsGrid.Size = new System.Drawing.Size(979, 364);
-            this.gpsGrid.TabIndex = 57;
-            this.gpsGrid.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
-            this.gpsGridView});
+            this.velocityGrid.Location = new System.Drawing.Point(10, 36);
+            this.velocityGrid.MainView = this.velocityGridView;
+            this.velocityGrid.Name = "gridControl4";
+            this.velocityGrid.Size = new System.Drawing.Size(979, 364);
+            this.velocityGrid.TabIndex = 57;
+            this.velocityGrid.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.velocityGridView});
             // 
-            // gpsGridView
+            // velocityGridView
             // 
-            this.gpsGridView.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.velocityGridView.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
             this.velocityFlagColumn,
             this.velocityNoteColumn,
             this.velocityIndexColumn,
             this.gpsTimeColumn,
             this.gpsPositionColumn,
             this.velocityCountColumn});
-            this.gpsGridView.GridControl = this.gpsGrid;
-            this.gpsGridView.Name = "gridView4";
-            this.gpsGridView.CustomUnboundColumnData += new DevExpress.XtraGrid.Views.Base.CustomColumnDataEventHandler(this.VelocityCellValue);
+            this.velocityGridView.GridControl = this.velocityGrid;
+            this.velocityGridView.Name = "gridView4";
+            this.velocityGridView.CustomUnboundColumnData += new DevExpress.XtraGrid.Views.Base.CustomColumnDataEventHandler(this.VelocityCellValue);
             // 
             // velocityFlagColumn
             // 
@@ -1333,7 +1333,7 @@ namespace TachoMeterReader.App
             this.tabDrivers.Controls.Add(this.gpsStatusLabel);
             this.tabDrivers.Controls.Add(this.gpsFilterCombo);
             this.tabDrivers.Controls.Add(this.velocityExportButton);
-            this.tabDrivers.Controls.Add(this.velocityGrid);
+            this.tabDrivers.Controls.Add(this.overVelocityGrid);
             this.tabDrivers.Name = "xtraTabMesafe";
             this.tabDrivers.Size = new System.Drawing.Size(999, 445);
             this.tabDrivers.Text = "Mesafe Bilgileri";
@@ -1407,31 +1407,31 @@ namespace TachoMeterReader.App
             this.velocityExportButton.Text = "Excel";
             this.velocityExportButton.Click += new System.EventHandler(this.OnPreviewOverVelocityClick);
             // 
-            // velocityGrid
+            // overVelocityGrid
             // 
-            this.velocityGrid.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            this.overVelocityGrid.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.velocityGrid.Location = new System.Drawing.Point(10, 36);
-            this.velocityGrid.MainView = this.velocityGridView;
-            this.velocityGrid.Name = "gridControl5";
-            this.velocityGrid.Size = new System.Drawing.Size(979, 364);
-            this.velocityGrid.TabIndex = 57;
-            this.velocityGrid.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
-            this.velocityGridView});
+            this.overVelocityGrid.Location = new System.Drawing.Point(10, 36);
+            this.overVelocityGrid.MainView = this.overVelocityGridView;
+            this.overVelocityGrid.Name = "gridControl5";
+            this.overVelocityGrid.Size = new System.Drawing.Size(979, 364);
+            this.overVelocityGrid.TabIndex = 57;
+            this.overVelocityGrid.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.overVelocityGridView});
             // 
-            // velocityGridView
+            // overVelocityGridView
             // 
-            this.velocityGridView.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.overVelocityGridView.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
             this.velocityTimeColumn,
             this.velocitySpeedColumn,
             this.velocityRpmColumn,
             this.velocityDistanceColumn,
             this.velocityGearColumn,
             this.velocityStateColumn});
-            this.velocityGridView.GridControl = this.velocityGrid;
-            this.velocityGridView.Name = "gridView5";
-            this.velocityGridView.CustomUnboundColumnData += new DevExpress.XtraGrid.Views.Base.CustomColumnDataEventHandler(this.OverVelocityCellValue);
+            this.overVelocityGridView.GridControl = this.overVelocityGrid;
+            this.overVelocityGridView.Name = "gridView5";
+            this.overVelocityGridView.CustomUnboundColumnData += new DevExpress.XtraGrid.Views.Base.CustomColumnDataEventHandler(this.OverVelocityCellValue);
             // 
             // velocityTimeColumn
             // 
@@ -1895,27 +1895,27 @@ namespace TachoMeterReader.App
             ((System.ComponentModel.ISupportInitialize)(this.settingsGrid)).EndInit();
             this.tabStops.ResumeLayout(false);
             this.tabStops.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.basicGrid)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.basicGridView)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.workingTimeGrid)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.workingTimeGridView)).EndInit();
             this.tabGps.ResumeLayout(false);
             this.tabGps.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.workGrid)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.workGridView)).EndInit();
-            this.tabVelocity.ResumeLayout(false);
-            this.tabVelocity.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.stopGrid)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.stopGridView)).EndInit();
+            this.tabVelocity.ResumeLayout(false);
+            this.tabVelocity.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.gpsGrid)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gpsGridView)).EndInit();
             this.tabOverVelocity.ResumeLayout(false);
             this.tabOverVelocity.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.stopFilterCombo.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gpsGrid)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gpsGridView)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.velocityGrid)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.velocityGridView)).EndInit();
             this.tabDrivers.ResumeLayout(false);
             this.tabDrivers.PerformLayout();
             this.tabImport.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.gpsFilterCombo.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.velocityGrid)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.velocityGridView)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.overVelocityGrid)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.overVelocityGridView)).EndInit();
             this.tabMemo.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.logMemo.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.barManager)).EndInit();

@@ -110,13 +110,13 @@ namespace TachoMeterReader.Tests
                     FormFixture.WaitUntil(() => app.Ui(() => app.Get<LabelControl>("basicDateLabel").Text) == "1 bản ghi");
                     Assert.Equal("18 bản ghi", app.Ui(() => app.Get<LabelControl>("basicOwnerLabel").Text));
                     Assert.Equal("10 bản ghi", app.Ui(() => app.Get<LabelControl>("basicPlateLabel").Text));
-                    FormFixture.WaitUntil(() => app.Ui(() => Rows(app.Get<GridControl>("gpsGrid"))) == 2);
+                    FormFixture.WaitUntil(() => app.Ui(() => Rows(app.Get<GridControl>("velocityGrid"))) == 2);
                     app.Ui(() =>
                     {
-                        Assert.Equal(new[] { "1", "Nguyen Van An", "B2-01", "06:00:00", "10:00:00", " 21.02 , 105.85", " 21.09 , 105.74" }, Cells(app.Get<GridControl>("basicGrid"), 0));
-                        Assert.Equal(new[] { "2", "10:00:00", "3600", "21.09", "105.74" }, Cells(app.Get<GridControl>("workGrid"), 1));
-                        Assert.Equal(new[] { "10", "14:00:00", "21.14", "105.74", "54", "54" }, Cells(app.Get<GridControl>("stopGrid"), 9));
-                        Assert.Equal(new[] { "1", "06:00:00", "0, 3, 8, 12, 6, 2, 0" }, Cells(app.Get<GridControl>("gpsGrid"), 0));
+                        Assert.Equal(new[] { "1", "Nguyen Van An", "B2-01", "06:00:00", "10:00:00", " 21.02 , 105.85", " 21.09 , 105.74" }, Cells(app.Get<GridControl>("workingTimeGrid"), 0));
+                        Assert.Equal(new[] { "2", "10:00:00", "3600", "21.09", "105.74" }, Cells(app.Get<GridControl>("stopGrid"), 1));
+                        Assert.Equal(new[] { "10", "14:00:00", "21.14", "105.74", "54", "54" }, Cells(app.Get<GridControl>("gpsGrid"), 9));
+                        Assert.Equal(new[] { "1", "06:00:00", "0, 3, 8, 12, 6, 2, 0" }, Cells(app.Get<GridControl>("velocityGrid"), 0));
                         object shown = app.Get<PropertyGridControl>("settingsGrid").SelectedObject;
                         Assert.Equal("SN26", shown.GetType().GetProperty("SoSeriTBGSHT").GetValue(shown));
                         XtraTabControl tabs = app.Get<XtraTabControl>("mainTabs");

@@ -133,7 +133,7 @@ namespace TachoMeterReader.Tests
             Assert.Contains(messages, m => m.Contains("Áp dụng cấu hình mới thành công!"));
             List<OverVelocity> found = app.Get<List<OverVelocity>>("overVelocities");
             Assert.Equal(new[] { "Driver A", "Driver B" }, found.Select(o => o.DriverName));
-            DataGridView table = (DataGridView)app.Get<GridControl>("velocityGrid").Controls[0];
+            DataGridView table = (DataGridView)app.Get<GridControl>("overVelocityGrid").Controls[0];
             Assert.Equal(new[] { "2", "12:00:01", "12:00:02", "20" }, app.Ui(() => table.Rows[1].Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.Value)).ToArray()));
 
             app.Set("velocityPerSeconds", new List<VelocityPerSeconds>());
