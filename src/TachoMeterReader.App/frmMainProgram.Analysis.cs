@@ -83,7 +83,7 @@ namespace TachoMeterReader.App
             {
                 tw.Write(string.Format("Phan tich {0} {1}", DateTime.Now.ToString("HH:mm:ss"), str));
             }
-            statusItem2.Caption = string.Format("_C. Phân tích báo bản [ {0} ]", mapFilterCombo.Text);
+            statusItem2.Caption = string.Format("_C. Phân tích báo bản [ {0} ]", pollCountCombo.Text);
 
             string strData = str.ToString().Trim();
             int indexChar = strData.IndexOf("\r\n");
@@ -287,7 +287,7 @@ namespace TachoMeterReader.App
                     basicSerialLabel.Text = workingTimes.Count.ToString() + " bản ghi";
                     basicCodeLabel.Text = velocityPerSeconds.Count.ToString() + " bản ghi";
                     basicModelLabel.Text = stopInfos.Count.ToString() + " bản ghi";
-                    basicNameLabel.Text = overVelocities.Count.ToString() + " bản ghi -> V > " + gpsFilterCombo.Text + " km/h";
+                    basicNameLabel.Text = overVelocities.Count.ToString() + " bản ghi -> V > " + speedLimitCombo.Text + " km/h";
                     break;
                 case 1:
                     basicDriverLabel.Text = parseCounters.CountBasicInfo.ToString() + " bản ghi";
@@ -303,7 +303,7 @@ namespace TachoMeterReader.App
                     break;
                 case 5:
                     basicCodeLabel.Text = velocityPerSeconds.Count.ToString() + " bản ghi";
-                    basicNameLabel.Text = overVelocities.Count.ToString() + " bản ghi -> V > " + gpsFilterCombo.Text + " km/h";
+                    basicNameLabel.Text = overVelocities.Count.ToString() + " bản ghi -> V > " + speedLimitCombo.Text + " km/h";
                     break;
             }
         }
@@ -562,7 +562,7 @@ namespace TachoMeterReader.App
             mainTabs.TabPages[1].PageEnabled = true;
             pollTickCount = pollTickCount + 1;
 
-            if (pollTickCount >= int.Parse(mapFilterCombo.Text))
+            if (pollTickCount >= int.Parse(pollCountCombo.Text))
             {
                 // Lap lai lan doc cu
                 pollTickCount = 0;
@@ -602,7 +602,7 @@ namespace TachoMeterReader.App
 
         private void OnCalculateOverVelocityClick(object sender, EventArgs e)
         {
-            velocityLimit = int.Parse(gpsFilterCombo.Text);
+            velocityLimit = int.Parse(speedLimitCombo.Text);
             if (velocityPerSeconds == null || velocityPerSeconds.Count == 0)
             {
                 XtraMessageBox.Show("Không tìm thấy giá trị vận tốc trong Báo bản hiện tại!", "Thông báo!", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -619,7 +619,7 @@ namespace TachoMeterReader.App
                 }
 
                 BindOverVelocityGrid();
-                basicNameLabel.Text = overVelocities.Count.ToString() + " bản ghi -> V > " + gpsFilterCombo.Text + " km/h";
+                basicNameLabel.Text = overVelocities.Count.ToString() + " bản ghi -> V > " + speedLimitCombo.Text + " km/h";
                 XtraMessageBox.Show("Áp dụng cấu hình mới thành công!", "Thông báo!", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }

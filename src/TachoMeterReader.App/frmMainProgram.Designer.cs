@@ -52,7 +52,7 @@ namespace TachoMeterReader.App
             this.dataBitsLabel = new DevExpress.XtraEditors.LabelControl();
             this.parityLabel = new DevExpress.XtraEditors.LabelControl();
             this.tabWorkingTime = new DevExpress.XtraTab.XtraTabPage();
-            this.mapFilterCombo = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.pollCountCombo = new DevExpress.XtraEditors.ComboBoxEdit();
             this.mapStatusLabel = new DevExpress.XtraEditors.LabelControl();
             this.speedLabel = new DevExpress.XtraEditors.LabelControl();
             this.lastUpdateLabel = new DevExpress.XtraEditors.LabelControl();
@@ -114,7 +114,7 @@ namespace TachoMeterReader.App
             this.voltageLabel = new DevExpress.XtraEditors.LabelControl();
             this.gpsExportButton = new DevExpress.XtraEditors.SimpleButton();
             this.gpsStatusLabel = new DevExpress.XtraEditors.LabelControl();
-            this.gpsFilterCombo = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.speedLimitCombo = new DevExpress.XtraEditors.ComboBoxEdit();
             this.velocityExportButton = new DevExpress.XtraEditors.SimpleButton();
             this.overVelocityGrid = new DevExpress.XtraGrid.GridControl();
             this.overVelocityGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
@@ -173,7 +173,7 @@ namespace TachoMeterReader.App
             ((System.ComponentModel.ISupportInitialize)(this.dateEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.portCombo.Properties)).BeginInit();
             this.tabWorkingTime.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.mapFilterCombo.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pollCountCombo.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.settingsGrid)).BeginInit();
             this.tabStops.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.workingTimeGrid)).BeginInit();
@@ -190,7 +190,7 @@ namespace TachoMeterReader.App
             ((System.ComponentModel.ISupportInitialize)(this.velocityGridView)).BeginInit();
             this.tabDrivers.SuspendLayout();
             this.tabImport.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.gpsFilterCombo.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.speedLimitCombo.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.overVelocityGrid)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.overVelocityGridView)).BeginInit();
             this.tabMemo.SuspendLayout();
@@ -637,7 +637,7 @@ namespace TachoMeterReader.App
             // 
             // tabWorkingTime
             // 
-            this.tabWorkingTime.Controls.Add(this.mapFilterCombo);
+            this.tabWorkingTime.Controls.Add(this.pollCountCombo);
             this.tabWorkingTime.Controls.Add(this.mapStatusLabel);
             this.tabWorkingTime.Controls.Add(this.speedLabel);
             this.tabWorkingTime.Controls.Add(this.lastUpdateLabel);
@@ -648,13 +648,13 @@ namespace TachoMeterReader.App
             this.tabWorkingTime.Size = new System.Drawing.Size(999, 445);
             this.tabWorkingTime.Text = "Dosya Aktar";
             // 
-            // mapFilterCombo
+            // pollCountCombo
             // 
-            this.mapFilterCombo.Location = new System.Drawing.Point(415, 8);
-            this.mapFilterCombo.Name = "comboOkunanCihaz";
-            this.mapFilterCombo.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            this.pollCountCombo.Location = new System.Drawing.Point(415, 8);
+            this.pollCountCombo.Name = "comboOkunanCihaz";
+            this.pollCountCombo.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.mapFilterCombo.Properties.Items.AddRange(new object[] {
+            this.pollCountCombo.Properties.Items.AddRange(new object[] {
             "1",
             "2",
             "3",
@@ -685,8 +685,8 @@ namespace TachoMeterReader.App
             "28",
             "29",
             "30"});
-            this.mapFilterCombo.Size = new System.Drawing.Size(176, 24);
-            this.mapFilterCombo.TabIndex = 16;
+            this.pollCountCombo.Size = new System.Drawing.Size(176, 24);
+            this.pollCountCombo.TabIndex = 16;
             // 
             // mapStatusLabel
             // 
@@ -1331,7 +1331,7 @@ namespace TachoMeterReader.App
             this.tabDrivers.Controls.Add(this.gpsExportButton);
             this.tabDrivers.Controls.Add(this.exportOverVelocityButton);
             this.tabDrivers.Controls.Add(this.gpsStatusLabel);
-            this.tabDrivers.Controls.Add(this.gpsFilterCombo);
+            this.tabDrivers.Controls.Add(this.speedLimitCombo);
             this.tabDrivers.Controls.Add(this.velocityExportButton);
             this.tabDrivers.Controls.Add(this.overVelocityGrid);
             this.tabDrivers.Name = "xtraTabMesafe";
@@ -1375,13 +1375,13 @@ namespace TachoMeterReader.App
             this.gpsStatusLabel.TabIndex = 64;
             this.gpsStatusLabel.Text = "Plaka:";
             // 
-            // gpsFilterCombo
+            // speedLimitCombo
             // 
-            this.gpsFilterCombo.Location = new System.Drawing.Point(361, 8);
-            this.gpsFilterCombo.Name = "comboPlaka";
-            this.gpsFilterCombo.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            this.speedLimitCombo.Location = new System.Drawing.Point(361, 8);
+            this.speedLimitCombo.Name = "comboPlaka";
+            this.speedLimitCombo.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.gpsFilterCombo.Properties.Items.AddRange(new object[] {
+            this.speedLimitCombo.Properties.Items.AddRange(new object[] {
             "01",
             "02",
             "03",
@@ -1393,8 +1393,8 @@ namespace TachoMeterReader.App
             "09",
             "10",
             "11"});
-            this.gpsFilterCombo.Size = new System.Drawing.Size(176, 24);
-            this.gpsFilterCombo.TabIndex = 63;
+            this.speedLimitCombo.Size = new System.Drawing.Size(176, 24);
+            this.speedLimitCombo.TabIndex = 63;
             // 
             // velocityExportButton
             // 
@@ -1891,7 +1891,7 @@ namespace TachoMeterReader.App
             ((System.ComponentModel.ISupportInitialize)(this.portCombo.Properties)).EndInit();
             this.tabWorkingTime.ResumeLayout(false);
             this.tabWorkingTime.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.mapFilterCombo.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pollCountCombo.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.settingsGrid)).EndInit();
             this.tabStops.ResumeLayout(false);
             this.tabStops.PerformLayout();
@@ -1913,7 +1913,7 @@ namespace TachoMeterReader.App
             this.tabDrivers.ResumeLayout(false);
             this.tabDrivers.PerformLayout();
             this.tabImport.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.gpsFilterCombo.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.speedLimitCombo.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.overVelocityGrid)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.overVelocityGridView)).EndInit();
             this.tabMemo.ResumeLayout(false);

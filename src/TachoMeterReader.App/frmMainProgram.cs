@@ -147,7 +147,7 @@ namespace TachoMeterReader.App
         private GridColumn gpsPositionColumn;
         private SimpleButton gpsExportButton;
         private LabelControl gpsStatusLabel;
-        private ComboBoxEdit gpsFilterCombo;
+        private ComboBoxEdit speedLimitCombo;
         private SimpleButton velocityExportButton;
         private GridControl overVelocityGrid;
         private GridView overVelocityGridView;
@@ -187,7 +187,7 @@ namespace TachoMeterReader.App
         private SimpleButton drawStopsButton;
         private SimpleButton exportOverVelocityButton;
         private LabelControl mapStatusLabel;
-        private ComboBoxEdit mapFilterCombo;
+        private ComboBoxEdit pollCountCombo;
         private System.Windows.Forms.Timer pollTimer;
         private BarManager barManager;
         private Bar toolBar;
@@ -271,13 +271,13 @@ namespace TachoMeterReader.App
             }
             if (this.portCombo.Properties.Items.Count > 0) this.portCombo.SelectedIndex = 0;
 
-            this.gpsFilterCombo.SelectedIndex = 4;
+            this.speedLimitCombo.SelectedIndex = 4;
             this.portCombo.SelectedIndex = 0;
-            this.gpsFilterCombo.SelectedIndex = 4;
+            this.speedLimitCombo.SelectedIndex = 4;
             this.stopFilterCombo.SelectedIndex = 1;
             this.dateModeCombo.SelectedIndex = 0;
             this.dateEdit.DateTime = System.DateTime.Today;
-            this.mapFilterCombo.SelectedIndex = 0;
+            this.pollCountCombo.SelectedIndex = 0;
 
             this.ConfigureSerialPort();
         }

@@ -128,7 +128,7 @@ namespace TachoMeterReader.Tests
             app.Set("velocityPerSeconds", new List<VelocityPerSeconds> { Speeds(6, 0, 9, 0), Speeds(12, 0, 20, 0) });
             app.Set("workingTimes", new List<WorkingTime> { Work("A", 6, 8), Work("B", 11, 13) });
             app.Set("driverTimes", app.Call("BuildDriverTimeline"));
-            app.Ui(() => app.Get<ComboBoxEdit>("gpsFilterCombo").SelectedIndex = 4);
+            app.Ui(() => app.Get<ComboBoxEdit>("speedLimitCombo").SelectedIndex = 4);
             List<string> messages = app.AnswerMessageBoxes(() => app.Click("gpsExportButton"));
             Assert.Contains(messages, m => m.Contains("Áp dụng cấu hình mới thành công!"));
             List<OverVelocity> found = app.Get<List<OverVelocity>>("overVelocities");
