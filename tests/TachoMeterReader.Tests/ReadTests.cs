@@ -17,7 +17,7 @@ using Xunit;
 
 namespace TachoMeterReader.Tests
 {
-    /// <summary>The read job through the form's own port, loops and timers; the test answers as the device.</summary>
+    /// <summary>Reading the device through the form's own port, loops and timers; the test answers as the device.</summary>
     [Collection("form")]
     public class ReadTests
     {

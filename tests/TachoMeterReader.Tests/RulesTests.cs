@@ -12,7 +12,7 @@ using Xunit;
 
 namespace TachoMeterReader.Tests
 {
-    /// <summary>The rules that the read job rests on, called on the form as its loops and buttons call them.</summary>
+    /// <summary>The rules that reading the device rests on, called on the form as its loops and buttons call them.</summary>
     [Collection("form")]
     public class RulesTests
     {
